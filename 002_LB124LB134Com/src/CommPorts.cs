@@ -46,6 +46,7 @@ namespace LB124_LB134_Com
         /// waitMessageInstrument.
         /// </summary>
         private Boolean m_bAllDataReceived;
+        private static readonly bool m_bIsMono = Type.GetType("Mono.Runtime") != null;
 
         #endregion
 
@@ -374,6 +375,12 @@ namespace LB124_LB134_Com
             while (m_nReceivedBytes == 0 || !m_bAllDataReceived)
             {
                 Application.DoEvents();
+
+                // Mono never raises DataReceived, so the handler is run here while bytes wait.
+                if (m_bIsMono && serialPortInstrument.IsOpen && serialPortInstrument.BytesToRead > 0)
+                {
+                    serialPortInstrument_DataReceived(serialPortInstrument, null);
+                }
 
                 if (Environment.TickCount > nX + p_nWait * 1000)
                 {

@@ -709,6 +709,7 @@ namespace LB124_LB134_Com
 
         private void button_detector_para_save_file_Click(object sender, EventArgs e)
         {
+            label_detector_para_status.Text = Utilities.saveBackupDataFile(m_oInstPara);
         }
 
         /// <summary>

@@ -17,7 +17,6 @@ using Microsoft.Win32.SafeHandles;
 using MetroFramework.Forms;
 
 using LB124_LB134_Com.Properties;
-using LB124_LB134_Com.Functions;
 
 #endregion
 

@@ -5,14 +5,12 @@ using System.ComponentModel;
 using System.IO;
 using System.Windows.Forms;
 using System.Threading;
-using ZedGraph;
 using MetroFramework;
 using MetroFramework.Components;
 using MetroFramework.Controls;
 using MetroFramework.Drawing;
 using MetroFramework.Forms;
 using MetroFramework.Interfaces;
-using LB124_LB134_Com.StringLib;
 using ISO11929Windows;
 
 namespace LB124_LB134_Com
@@ -518,7 +516,6 @@ namespace LB124_LB134_Com
             this.button_detector_para_save_file.Text = "Save Parameters to File";
             this.button_detector_para_save_file.TextAlign = System.Drawing.ContentAlignment.TopCenter;
             this.button_detector_para_save_file.UseVisualStyleBackColor = true;
-            this.button_detector_para_save_file.Visible = false;
             this.button_detector_para_save_file.Click += new System.EventHandler(this.button_detector_para_save_file_Click);
             // 
             // button_detector_para_load_file

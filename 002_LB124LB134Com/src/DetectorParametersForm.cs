@@ -9,15 +9,32 @@ namespace LB124_LB134_Com
 
     public partial class DetectorParametersForm : MetroForm
     {
+        /// <summary>
+        /// Instrument parameters as they stood when editing began. They fill only the "act"
+        /// controls, so the dialog can show stored and edited values side by side. This object must
+        /// not be the same instance as m_oInstPara, or both columns would always match.
+        /// </summary>
         private InstrumentParameters m_oInstDetectorParaStart;
         private InstrumentParameters m_oInstNuclideParaStart;
+        /// <summary>
+        /// Working copy of the instrument parameters that holds the edited values. The "new"
+        /// controls are filled from it, and the tab Leave handlers write edits back into it.
+        /// </summary>
         private InstrumentParameters m_oInstPara;
         private readonly int[] m_anReleaseNuclideIndexAlpha;
         private readonly int[] m_anReleaseNuclideIndexBeta;
         private readonly int[] m_anSampleNuclideIndexAlpha;
         private readonly int[] m_anSampleNuclideIndexBeta;
+        /// <summary>
+        /// Release nuclide index, used the same way as the sample indices. It is not read from
+        /// DetectorsArray.
+        /// </summary>
         private int m_nSaveReleaseNuclideIndexAlpha;
         private int m_nSaveReleaseNuclideIndexBeta;
+        /// <summary>
+        /// Sample nuclide index shared by all detectors. setDetectorParaData applies it to both the
+        /// act and the new sample alpha combo, so those two combos always show the same entry.
+        /// </summary>
         private int m_nSaveSampleNuclideIndexAlpha;
         private int m_nSaveSampleNuclideIndexBeta;
         private Splash frmSplash;
@@ -36,6 +53,10 @@ namespace LB124_LB134_Com
 
         private IContainer components;
         private TableLayoutPanel tableLayoutPanel_detector_parameters;
+        /// <summary>
+        /// The index of the selected node is used directly as the index into DetectorsArray. The
+        /// node order among siblings must therefore match the array order.
+        /// </summary>
         private TreeView treeView_detector_parameters;
         private Panel panel_detector_para_status;
         private Panel panel_detector_para_buttons;

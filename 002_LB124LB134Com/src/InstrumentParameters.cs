@@ -1139,6 +1139,57 @@ namespace LB124_LB134_Com
         }
 
         /// <summary>
+        /// Gets the measured values of one channel of a detector
+        /// </summary>
+        /// <param name="p_nIndex">detector index</param>
+        /// <param name="p_nChannel">0 alpha (or the single channel), 1 beta</param>
+        /// <returns>gross rate (cps):measuring time (s):integral counts:cycles:status</returns>
+        public String getMeasValues(int p_nIndex, int p_nChannel)
+        {
+            CommPorts oCommPort = new CommPorts();
+            int nIndex = p_nIndex + 1;
+            String szCommand, szAnswer;
+
+            if (!oCommPort.OpenCommPortInstrument())
+            {
+                oCommPort.CloseCommPortInstrument();
+                return String.Empty;
+            }
+            // 2 attempts
+            try
+            {
+                // Read only: the answer is colon-separated like the nuclide record and returned
+                // as raw text.
+                szCommand = "0242" + nIndex.ToString("d2") + p_nChannel.ToString("d2");
+                oCommPort.sendInstrument(szCommand);
+                szAnswer = oCommPort.waitMessageInstrument(3, false, szCommand);
+                szAnswer = oCommPort.getPara(szAnswer);
+            }
+            catch (System.Exception)
+            {
+                try
+                {
+                    szCommand = "0242" + nIndex.ToString("d2") + p_nChannel.ToString("d2");
+                    oCommPort.sendInstrument(szCommand);
+                    szAnswer = oCommPort.waitMessageInstrument(3, false, szCommand);
+                    szAnswer = oCommPort.getPara(szAnswer);
+                }
+                catch (System.Exception e)
+                {
+                    oCommPort.CloseCommPortInstrument();
+                    Console.WriteLine(e.Message);
+                    MessageBox.Show(e.Message, Application.ProductName,
+                                         MessageBoxButtons.OK,
+                                         MessageBoxIcon.Asterisk);
+                    return String.Empty;
+                }
+            }
+
+            oCommPort.CloseCommPortInstrument();
+            return szAnswer;
+        }
+
+        /// <summary>
         /// Gets the phones relais
         /// </summary>      
         /// <returns>phones relais</returns>

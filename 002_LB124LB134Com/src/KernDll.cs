@@ -40,11 +40,26 @@ public enum FileShareMode : uint
 
 namespace LB124_LB134_Com
 {
-    internal enum DetectorMode
+    internal enum MeasurementTypes
     {
-        AlphaBeta = 0,
+        Alpha_Beta = 0,
         Alpha = 1,
-        BetaGamma = 2
+        Beta = 2
+    }
+
+    internal enum MeasurementModes
+    {
+        Integral = 1
+    }
+
+    internal enum AveragingModes
+    {
+        Fixed_Accuracy = 1
+    }
+
+    internal enum OperationsMode
+    {
+        MEASURE = 1
     }
 
     internal enum DetectorIndex

@@ -68,10 +68,9 @@ namespace LB124_LB134_Com
             //  sort array
             l_oSerialPorts.Sort(delegate (string a, string b)
             {
-                // Orders ports by the number after the first three characters, so COM10 follows
-                // COM9 rather than COM1. Every name must have only digits from the fourth
-                // character on, or int.Parse throws.
-                return int.Parse(a.Substring(3)) - int.Parse(b.Substring(3));
+                // Shorter names first, then by text, so COM10 follows COM9 rather than COM1, and
+                // names that are not COMn (e.g. /dev/ttyS0) sort as well.
+                return a.Length != b.Length ? a.Length - b.Length : string.CompareOrdinal(a, b);
             });
 
             //  Com Port Instrument
@@ -167,7 +166,7 @@ namespace LB124_LB134_Com
             //  sort array
             l_oSerialPorts.Sort(delegate (string a, string b)
             {
-                return int.Parse(a.Substring(3)) - int.Parse(b.Substring(3));
+                return a.Length != b.Length ? a.Length - b.Length : string.CompareOrdinal(a, b);
             });
 
             //  Com Port Instrument
@@ -240,7 +239,7 @@ namespace LB124_LB134_Com
                             //  otherwise searching wont work
                             if (i != 4)
                             {
-                                m_oCommPorts.sendInstrument("000113004");
+                                m_oCommPorts.sendInstrument("000113005");
 
                                 m_oCommPorts.setBaudrateInstrument(Baudrate[4]);
                                 break;

@@ -553,8 +553,8 @@ namespace LB124_LB134_Com
             ///////////////////////////////////////////////////////////////////
             fields = new string[3];
             fields_header = new string[]    {   Properties.Resources.str_rpt_detector,
-                                                Properties.Resources.str_rpt_ser_no_inst,
-                                                Properties.Resources.str_rpt_ser_no_detector};
+                                                Properties.Resources.str_rpt_ser_no_detector,
+                                                Properties.Resources.str_rpt_ser_no_inst};
 
             table_instrument.Rows[0]["detector"] = m_oMainForm.metroLabel_detector.Text;
             string t = m_oMainForm.Text;

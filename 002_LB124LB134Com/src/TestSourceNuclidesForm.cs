@@ -6,8 +6,6 @@ using System.Drawing;
 using System.Windows.Forms;
 using System.Globalization;
 
-using ISO11929;
-using iniFile = ISO11929.iniFileHandling;
 
 namespace LB124_LB134_Com
 {

@@ -1,4 +1,3 @@
-using iniFile;
 using LB124_LB134_Com.Properties;
 using MetroFramework.Forms;
 using System;
