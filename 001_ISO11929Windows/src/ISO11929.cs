@@ -539,9 +539,9 @@ namespace ISO11929Windows
                 dCorr = poly_confidence(dLim);
 	        else
 			    dCorr = poly_confidence(dLim / ui);
-            // The lower limit solves for the t where the curve equals dCorr itself, unlike the
-            // upper limit, which uses 1 - dCorr·0.025.
-            double dCorrCheck = dCorr * 1.0;
+            // The lower limit solves for the t where the curve equals dCorr·(1 - 0.025), the
+            // upper limit for 1 - dCorr·0.025 (ISO 11929: omega·(1 - gamma/2) and 1 - omega·gamma/2).
+            double dCorrCheck = dCorr * (1 - 0.05 / 2);
 
             for (i = 0; i < 6; i++)
             {

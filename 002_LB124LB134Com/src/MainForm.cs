@@ -271,7 +271,7 @@ namespace LB124_LB134_Com
             }
             TestSourceCopy = m_dtTestSources.Clone();
             if (metroComboBox_test_source.Items.Count > 0)
-                metroComboBox_test_source.SelectedIndex = Math.Max(0, metroComboBox_test_source.Items.IndexOf(szSelected));
+                metroComboBox_test_source.SelectedIndex = Math.Max(0, metroComboBox_test_source.Items.IndexOf(szSelected ?? string.Empty));
         }
 
         private void metroComboBox_test_source_SelectedIndexChanged(object sender, EventArgs e)
