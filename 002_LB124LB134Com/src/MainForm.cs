@@ -456,15 +456,17 @@ namespace LB124_LB134_Com
                 Math.Abs(dDeviation) <= oDetector.SystemTestMaxDeviation ? Resources.str_passed : Resources.str_failed,
                 metroTextBox_comment.Text);
 
-            // Sample: TimeConstant and Accuracy index the weight and fill-volume lists (LB201).
+            // Sample: on the LB201 detector TimeConstant and Accuracy index the weight and
+            // fill-volume lists.
+            bool bLb201 = oDetector.DetectorName == settings.detector_name_lb201;
             NuclideParameters oSampleAlpha = oDetector.NuclidesArray[oDetector.SelectedNuclideAlpha];
             NuclideParameters oSampleBeta = oDetector.NuclidesArray[oDetector.SelectedNuclideBeta];
             string[] aszWeights = settings.weight_list.Split(';');
             string[] aszFillVolumes = settings.fillvolume_list.Split(';');
             Table_sample.Rows.Clear();
             Table_sample.Rows.Add(oSampleAlpha.NuclideName, oSampleBeta.NuclideName, oSampleAlpha.NuclideName, oSampleBeta.NuclideName,
-                aszWeights[(int)oDetector.TimeConstant],
-                aszFillVolumes[(int)oDetector.Accuracy],
+                bLb201 ? aszWeights[(int)oDetector.TimeConstant] : "",
+                bLb201 ? aszFillVolumes[(int)oDetector.Accuracy] : "",
                 oSampleBeta.CalibFactorISO, oSampleAlpha.AlarmThreshold, oSampleBeta.AlarmThreshold);
 
             // Dead time per count is given in microseconds.

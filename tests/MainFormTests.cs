@@ -1,0 +1,103 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Windows.Forms;
+using ISO11929Windows;
+using Xunit;
+
+namespace LB124_LB134_Com.Tests
+{
+    [Collection("Instrument")]
+    public class MainFormTests
+    {
+        private static MainForm open()
+        {
+            MainForm oMain = new MainForm();
+            oMain.Show();
+            Application.DoEvents();
+            return oMain;
+        }
+
+        [Fact]
+        public void Start_ShowsInstrumentSerialAndCurrentDetector()
+        {
+            using (MainForm oMain = open())
+            {
+                Assert.Equal("LB 134: 4711", oMain.Text);
+                Assert.Equal("LB1341", oMain.metroLabel_detector.Text);
+                Assert.Equal("1001", oMain.metroLabel_detector_ser_no_show.Text);
+                Assert.Equal(Properties.Resources.str_para_loaded, oMain.metroLabel_message.Text);
+            }
+        }
+
+        [Fact]
+        public void ReadMeasuredValues_AppendsARowWithTheIso11929Values()
+        {
+            using (MainForm oMain = open())
+            {
+                oMain.readMeasValues();
+                oMain.readMeasValues();
+                Assert.Equal(2, oMain.Table_meas_values.Rows.Count);
+                DataRow oRow = oMain.Table_meas_values.Rows[1];
+                // Detector LB1341: background 0.05 / 2.5 cps measured over 600 s, nuclides
+                // Am-241 (alpha, calibration factor 0.5) and Cs-137 (beta, 0.25).
+                double dGross1 = (double)oRow["gross_rate_meas_1"], dGross2 = (double)oRow["gross_rate_meas_2"];
+                double dTime = (double)oRow["meas_time"];
+                Assert.Equal(Math.Round(dGross1 * dTime), (double)oRow["integral_1"]);
+                Assert.Equal(0.05, (double)oRow["bkg_meas_1"]);
+                Assert.Equal(0.5 * (dGross1 - 0.05), (double)oRow["meas_1"], 9);
+                Assert.Equal(0.25 * (dGross2 - 2.5), (double)oRow["meas_2"], 9);
+                Assert.Equal("Bq/cm²", oRow["unit_meas_1"]);
+                double y = 0.5 * (dGross1 - 0.05);
+                double u = Math.Sqrt(0.25 * (dGross1 / dTime + 0.05 / 600) + y * y * 0.01);
+                Assert.Equal(u, (double)oRow["uncertainty_abs_1"], 9);
+                Assert.Equal(0.5 * 1.65 * Math.Sqrt(0.05 * (1.0 / 600 + 1.0 / dTime)), (double)oRow["decision_thres_1"], 9);
+                Assert.Equal(new ISO11929().UpperLimitConfidenceInterval(y, u), (double)oRow["upper_limit_conf_1"], 9);
+                Assert.Equal(2, oRow["memory_index"]);
+                Assert.Equal("LB1341", oRow["detector_name"]);
+            }
+        }
+
+        [Fact]
+        public void Reports_AreWrittenFromTheLastMeasuredRow()
+        {
+            using (MainForm oMain = open())
+            {
+                oMain.readMeasValues();
+                DataRow oMeas = oMain.Table_meas_values.Rows[0];
+                DataRow oRelease = oMain.Table_release_meas.Rows[0];
+                // Release: Am-241 / Cs-137 against the thresholds 0.5 and 4.
+                double dAlpha = 0.5 * ((double)oMeas["gross_rate_meas_1"] - 0.05);
+                double dBeta = 0.25 * ((double)oMeas["gross_rate_meas_2"] - 2.5);
+                Assert.Equal(dAlpha, (double)oRelease["alpha_value"], 9);
+                Assert.Equal(dBeta, (double)oRelease["beta_value"], 9);
+                Assert.Equal(dAlpha > 0.5 || dBeta > 4 ? Properties.Resources.str_release_contamned : Properties.Resources.str_release_not_contamned,
+                    oRelease["result"]);
+                // System test: nuclide 2 (Cs-137, beta) against the comparison value 120 +- 10 %.
+                DataRow oTest = oMain.Table_system_test.Rows[0];
+                Assert.Equal(dBeta, (double)oTest["activity_without_corr"], 9);
+                Assert.Equal(((double)oTest["activity"] - 120) / 120 * 100, (double)oTest["deviation"], 9);
+                Assert.Equal(Properties.Resources.str_failed, oTest["result"]);
+
+                foreach (string szButton in new[] { "button_report_release_meas", "button_report_system_test", "button_report_sample_meas" })
+                {
+                    // Opening the saved PDF fails here (no viewer); the program says so in a box.
+                    Ui.AnswerMessageBoxes(() => Ui.Click(oMain, szButton));
+                    string szPath = oMain.metroLabel_message.Text;
+                    Assert.EndsWith(".pdf", szPath);
+                    Assert.Equal("%PDF", File.ReadAllText(szPath).Substring(0, 4));
+                }
+            }
+        }
+
+        [Fact]
+        public void Reports_BeforeAnyMeasuredValue_SayWhy()
+        {
+            using (MainForm oMain = open())
+            {
+                Ui.Click(oMain, "button_report_release_meas");
+                Assert.False(oMain.metroLabel_message.Text.EndsWith(".pdf"));
+            }
+        }
+    }
+}
