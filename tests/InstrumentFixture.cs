@@ -59,30 +59,56 @@ namespace LB124_LB134_Com.Tests
             return (T)p_oRoot.Controls.Find(p_szName, true).Single();
         }
 
+        /// <summary>Clicks a button as a user does: focus moves to it first.</summary>
         public static void Click(Control p_oRoot, string p_szButton)
         {
-            Find<Button>(p_oRoot, p_szButton).PerformClick();
+            Button oButton = Find<Button>(p_oRoot, p_szButton);
+            oButton.Focus();
+            Application.DoEvents();
+            oButton.PerformClick();
             Application.DoEvents();
         }
 
         /// <summary>
-        /// Runs p_oAction and answers every message box that opens meanwhile with p_eAnswer;
-        /// returns the boxes' texts.
+        /// Runs p_oAction and answers every modal window that opens meanwhile: message boxes with
+        /// p_eAnswer, file dialogs with p_szFile (Cancel when null), and any other window through
+        /// p_oOther. Returns the message boxes' texts.
         /// </summary>
-        public static List<string> AnswerMessageBoxes(Action p_oAction, DialogResult p_eAnswer = DialogResult.OK)
+        public static List<string> Answer(Action p_oAction, string p_szFile = null,
+            DialogResult p_eAnswer = DialogResult.OK, Action<Form> p_oOther = null)
         {
             List<string> alTexts = new List<string>();
+            List<Form> alSeen = Application.OpenForms.Cast<Form>().ToList();
             System.Windows.Forms.Timer oTimer = new System.Windows.Forms.Timer { Interval = 100 };
             oTimer.Tick += (s, e) =>
             {
-                foreach (Form oForm in Application.OpenForms.Cast<Form>().ToList())
+                foreach (Form oForm in Application.OpenForms.Cast<Form>().Except(alSeen).ToList())
                 {
-                    if (oForm.GetType().Name != "MessageBoxForm")
+                    if (!oForm.Visible)
                         continue;
-                    FieldInfo oText = oForm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
-                    alTexts.Add(oText != null ? (string)oText.GetValue(oForm) : oForm.Text);
-                    oForm.DialogResult = p_eAnswer;
-                    oForm.Close();
+                    alSeen.Add(oForm);
+                    if (oForm.GetType().Name == "MessageBoxForm")
+                    {
+                        FieldInfo oText = oForm.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance);
+                        alTexts.Add(oText != null ? (string)oText.GetValue(oForm) : oForm.Text);
+                        oForm.DialogResult = p_eAnswer;
+                        oForm.Close();
+                    }
+                    else if (oForm.GetType().Name == "DialogForm")
+                    {
+                        List<Control> alControls = all(oForm).ToList();
+                        if (p_szFile == null)
+                        {
+                            alControls.OfType<Button>().First(b => b.Text == "Cancel").PerformClick();
+                            continue;
+                        }
+                        alControls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = p_szFile;
+                        alControls.OfType<Button>().First(b => b.Text == "Open").PerformClick();
+                    }
+                    else if (p_oOther != null)
+                    {
+                        p_oOther(oForm);
+                    }
                 }
             };
             oTimer.Start();
@@ -96,6 +122,16 @@ namespace LB124_LB134_Com.Tests
                 oTimer.Dispose();
             }
             return alTexts;
+        }
+
+        private static IEnumerable<Control> all(Control p_oRoot)
+        {
+            foreach (Control oControl in p_oRoot.Controls)
+            {
+                yield return oControl;
+                foreach (Control oChild in all(oControl))
+                    yield return oChild;
+            }
         }
     }
 }

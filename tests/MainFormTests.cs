@@ -82,7 +82,7 @@ namespace LB124_LB134_Com.Tests
                 foreach (string szButton in new[] { "button_report_release_meas", "button_report_system_test", "button_report_sample_meas" })
                 {
                     // Opening the saved PDF fails here (no viewer); the program says so in a box.
-                    Ui.AnswerMessageBoxes(() => Ui.Click(oMain, szButton));
+                    Ui.Answer(() => Ui.Click(oMain, szButton));
                     string szPath = oMain.metroLabel_message.Text;
                     Assert.EndsWith(".pdf", szPath);
                     Assert.Equal("%PDF", File.ReadAllText(szPath).Substring(0, 4));

@@ -1324,7 +1324,7 @@ namespace LB124_LB134_Com.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Net Rate [cps].
+        ///   Looks up a localized string similar to Measured Rate [cps].
         /// </summary>
         internal static string str_rpt_raw_data {
             get {
@@ -1333,7 +1333,7 @@ namespace LB124_LB134_Com.Properties {
         }
         
         /// <summary>
-        ///   Looks up a localized string similar to Gross Rate [cps].
+        ///   Looks up a localized string similar to Measured Rate + Background [cps].
         /// </summary>
         internal static string str_rpt_raw_data_gross {
             get {

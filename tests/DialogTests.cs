@@ -1,0 +1,114 @@
+using System;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace LB124_LB134_Com.Tests
+{
+    [Collection("Instrument")]
+    public class DialogTests
+    {
+        private readonly InstrumentFixture m_oFixture;
+
+        public DialogTests(InstrumentFixture p_oFixture)
+        {
+            m_oFixture = p_oFixture;
+        }
+
+        private static InstrumentParameters loadedInstrument()
+        {
+            InstrumentParameters oInst = new InstrumentParameters();
+            Assert.True(oInst.loadSystemParametersFromInstrument());
+            return oInst;
+        }
+
+        [Fact]
+        public void SystemParameters_LoadChangeSaveReload()
+        {
+            using (SystemParametersForm oForm = new SystemParametersForm(loadedInstrument()))
+            {
+                oForm.Show();
+                Application.DoEvents();
+                Label oStatus = Ui.Find<Label>(oForm, "label_system_para_status");
+                Assert.Equal(Properties.Resources.str_para_loaded, oStatus.Text);
+                NumericUpDown oTimeout = Ui.Find<NumericUpDown>(oForm, "numericUpDown_system_new_timeout_instrument");
+                int nNew = (int)oTimeout.Value == 45 ? 46 : 45;
+                oTimeout.Value = nNew;
+                Ui.Click(oForm, "button_detector_para_save_inst");
+                Assert.Equal(Properties.Resources.str_para_saved, oStatus.Text);
+                oForm.Close();
+                Assert.Equal(nNew, loadedInstrument().TimeoutInstrument);
+            }
+        }
+
+        [Fact]
+        public void DetectorParameters_LoadChangeSaveAndFiles()
+        {
+            InstrumentParameters oInst = loadedInstrument();
+            DetectorParametersForm oForm = null;
+            Ui.Answer(() => oForm = new DetectorParametersForm(oInst, 0));
+            using (oForm)
+            {
+                oForm.Show();
+                Application.DoEvents();
+                Label oStatus = Ui.Find<Label>(oForm, "label_detector_para_status");
+                NumericUpDown oMeasTime = Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_meas_time");
+                Assert.Equal(oInst.DetectorsArray[0].MeasTime, (int)oMeasTime.Value);
+                int nNew = (int)oMeasTime.Value == 90 ? 91 : 90;
+                oMeasTime.Focus();
+                oMeasTime.Value = nNew;
+                Ui.Click(oForm, "button_detector_para_save_inst");
+                Assert.Equal(Properties.Resources.str_para_saved, oStatus.Text);
+                InstrumentParameters oReread = new InstrumentParameters();
+                Assert.True(oReread.loadDetectorParametersFromInstrument(0));
+                Assert.Equal(nNew, oReread.DetectorsArray[0].MeasTime);
+
+                Ui.Click(oForm, "button_detector_para_save_file");
+                // The backup path keeps the program's backslashes; MONO_IOMAP maps them on open.
+                string szFile = Path.GetFullPath(oStatus.Text.Replace('\\', '/'));
+                Assert.True(File.Exists(szFile), szFile);
+                Ui.Answer(() => Ui.Click(oForm, "button_detector_para_load_file"), szFile);
+                Assert.Equal(szFile, oStatus.Text);
+                Assert.Equal(nNew, (int)oMeasTime.Value);
+
+                // A file that is no parameter file is refused.
+                Ui.Answer(() => Ui.Click(oForm, "button_detector_para_load_file"), Path.Combine(m_oFixture.RunDir, "instrument"));
+                Assert.Equal(Properties.Resources.str_data_file_not_correct, oStatus.Text);
+            }
+        }
+
+        [Fact]
+        public void Backup_ToFileRestoreAndParameterTextFile()
+        {
+            using (BackupForm oForm = new BackupForm())
+            {
+                oForm.Show();
+                Application.DoEvents();
+                Label oProgress = Ui.Find<Label>(oForm, "metroLabel_backup_progress");
+                Ui.Click(oForm, "button_backup");
+                Assert.Equal(Properties.Resources.str_backup_successful, oProgress.Text);
+                string szXml = Directory.GetFiles(Path.Combine(m_oFixture.RunDir, "Backup"), "4711-*.xml").Single();
+
+                Ui.Answer(() => Ui.Click(oForm, "button_restore"), szXml);
+                Assert.Equal(Properties.Resources.str_backup_restore_successful, oProgress.Text);
+
+                Ui.Click(oForm, "button_backup_write_file");
+                string szTxt = Path.Combine(m_oFixture.RunDir, "Backup", "134P4711.TXT");
+                Assert.True(File.Exists(szTxt));
+                Ui.Answer(() => Ui.Click(oForm, "button_backup_read_file"), szTxt);
+                Assert.Equal(Properties.Resources.str_backup_successful, oProgress.Text);
+
+                // The system parameters dialog loads the parameter file too.
+                using (SystemParametersForm oSystem = new SystemParametersForm(new InstrumentParameters()))
+                {
+                    oSystem.Show();
+                    Application.DoEvents();
+                    Ui.Answer(() => Ui.Click(oSystem, "button_detector_para_load_file"), szTxt);
+                    Assert.Equal(szTxt, Ui.Find<Label>(oSystem, "label_system_para_status").Text);
+                    Assert.Equal(30, (int)Ui.Find<NumericUpDown>(oSystem, "numericUpDown_system_new_timeout_instrument").Value);
+                }
+            }
+        }
+    }
+}
