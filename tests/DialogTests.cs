@@ -58,11 +58,18 @@ namespace LB124_LB134_Com.Tests
                 int nNew = (int)oMeasTime.Value == 90 ? 91 : 90;
                 oMeasTime.Focus();
                 oMeasTime.Value = nNew;
+                Ui.Find<TabControl>(oForm, "metroTabControl_detector_para").SelectedTab = Ui.Find<TabPage>(oForm, "metroTabPage_nuclides");
+                NumericUpDown oAlarm = Ui.Find<NumericUpDown>(oForm, "numericUpDown_nuclides_new_alarm_threshold");
+                decimal dNewAlarm = oAlarm.Value == 7 ? 8 : 7;
+                oAlarm.Focus();
+                oAlarm.Value = dNewAlarm;
                 Ui.Click(oForm, "button_detector_para_save_inst");
                 Assert.Equal(Properties.Resources.str_para_saved, oStatus.Text);
                 InstrumentParameters oReread = new InstrumentParameters();
                 Assert.True(oReread.loadDetectorParametersFromInstrument(0));
+                Assert.True(oReread.loadNuclideParametersFromInstrument(0, 0));
                 Assert.Equal(nNew, oReread.DetectorsArray[0].MeasTime);
+                Assert.Equal((double)dNewAlarm, oReread.DetectorsArray[0].NuclidesArray[0].AlarmThreshold);
 
                 Ui.Click(oForm, "button_detector_para_save_file");
                 // The backup path keeps the program's backslashes; MONO_IOMAP maps them on open.

@@ -21,6 +21,8 @@ namespace LB124_LB134_Com.Tests
 
         public string RunDir { get; }
 
+        public string SearchPort { get; }
+
         public InstrumentFixture()
         {
             RunDir = Path.Combine(Path.GetTempPath(), "lb134-tests-" + Guid.NewGuid().ToString("N"));
@@ -30,9 +32,12 @@ namespace LB124_LB134_Com.Tests
                 "pty,raw,echo=0,link=" + RunDir + "/instrument pty,raw,echo=0,link=" + RunDir + "/COM1") { UseShellExecute = false });
             for (int i = 0; i < 100 && !(File.Exists(RunDir + "/COM1") && File.Exists(RunDir + "/instrument")); i++)
                 Thread.Sleep(50);
+            // Mono lists only /dev/ttyS*, ttyUSB* and ttyACM* as ports; the instrument search
+            // finds the simulator under this name (as start.sh links it).
+            SearchPort = "/dev/ttyUSB_LB134T" + Process.GetCurrentProcess().Id;
+            Process.Start("ln", "-sf " + RunDir + "/COM1 " + SearchPort).WaitForExit();
             Environment.CurrentDirectory = RunDir;
-            Properties.Settings oSettings = new Properties.Settings();
-            oSettings.Reset();
+            ResetSettings();
 
             string szData = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "instrument.txt");
             Instrument oInstrument = new Instrument(szData, 1);
@@ -40,9 +45,20 @@ namespace LB124_LB134_Com.Tests
             new Thread(() => oInstrument.Serve(oLine)) { IsBackground = true }.Start();
         }
 
+        /// <summary>Gives every setting its default value again and saves them.</summary>
+        public static void ResetSettings()
+        {
+            Properties.Settings oSettings = new Properties.Settings();
+            foreach (System.Configuration.SettingsProperty oProperty in oSettings.Properties)
+                oSettings[oProperty.Name] = System.ComponentModel.TypeDescriptor.GetConverter(oProperty.PropertyType)
+                    .ConvertFromInvariantString((string)oProperty.DefaultValue);
+            oSettings.Save();
+        }
+
         public void Dispose()
         {
             m_oSocat.Kill();
+            File.Delete(SearchPort);
         }
     }
 

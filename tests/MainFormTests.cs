@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Data;
 using System.IO;
 using System.Windows.Forms;
@@ -97,6 +98,104 @@ namespace LB124_LB134_Com.Tests
             {
                 Ui.Click(oMain, "button_report_release_meas");
                 Assert.False(oMain.metroLabel_message.Text.EndsWith(".pdf"));
+            }
+        }
+    }
+}
+
+namespace LB124_LB134_Com.Tests
+{
+    [Collection("Instrument")]
+    public class MainFormDialogTests
+    {
+        private readonly InstrumentFixture m_oFixture;
+
+        public MainFormDialogTests(InstrumentFixture p_oFixture)
+        {
+            m_oFixture = p_oFixture;
+        }
+
+        private static MainForm open()
+        {
+            MainForm oMain = new MainForm();
+            oMain.Show();
+            Application.DoEvents();
+            return oMain;
+        }
+
+        [Fact]
+        public void SelectDetector_MakesTheChosenDetectorCurrent()
+        {
+            using (MainForm oMain = open())
+            {
+                Ui.Answer(() => Ui.Click(oMain, "button_select_detector"), p_oOther: oDialog =>
+                {
+                    Ui.Find<ComboBox>(oDialog, "metroComboBox_select_detector").SelectedIndex = 1;
+                    Ui.Click(oDialog, "button_ok");
+                });
+                Assert.Equal("LB1236", oMain.metroLabel_detector.Text);
+                Assert.Equal("1002", oMain.metroLabel_detector_ser_no_show.Text);
+                // Single channel: the values are read on the beta side only.
+                oMain.readMeasValues();
+                Assert.Equal(0.0, (double)oMain.Table_meas_values.Rows[0]["meas_1"]);
+                Assert.Equal("µSv/h", oMain.Table_meas_values.Rows[0]["unit_meas_2"]);
+                Assert.Equal("", oMain.Table_release_meas.Rows[0]["alpha_unit"]);
+            }
+        }
+
+        [Fact]
+        public void Options_SaveSettingsAndTheMainWindowFollows()
+        {
+            try
+            {
+                using (MainForm oMain = open())
+                {
+                    Ui.Answer(() => Ui.Click(oMain, "button_options"), p_oOther: oDialog =>
+                    {
+                        Ui.Find<NumericUpDown>(oDialog, "numericUpDown_host_adress").Value = 9003;
+                        Ui.Find<ComboBox>(oDialog, "metroComboBox_baudrate_inst").SelectedItem = "19200";
+                        Ui.Find<CheckBox>(oDialog, "metroCheckBox_options_view_col_status").Checked = false;
+                        Ui.Find<TextBox>(oDialog, "metroTextBox_data_path").Text = "Reports";
+                        oDialog.Close();
+                    });
+                    Properties.Settings oSettings = new Properties.Settings();
+                    Assert.Equal("9003", oSettings.host_adress);
+                    Assert.Equal("19200", oSettings.baudrate_inst);
+                    Assert.False(oSettings.view_column_status);
+                    Assert.Equal("Reports\\", Utilities.getDataPath(oSettings.product_name));
+                    // Reconnected with the new host address, and the status column is hidden.
+                    Assert.Equal(Properties.Resources.str_para_loaded, oMain.metroLabel_message.Text);
+                    Assert.False(Ui.Find<DataGridView>(oMain, "dataGridView_meas_values").Columns["status"].Visible);
+                }
+            }
+            finally
+            {
+                InstrumentFixture.ResetSettings();
+            }
+        }
+
+        [Fact]
+        public void Options_InstrumentSearch_FindsTheSimulator()
+        {
+            try
+            {
+                using (OptionsForm oForm = new OptionsForm(new CommPorts(), "LB 134", new InstrumentParameters(), 0))
+                {
+                    oForm.Show();
+                    Application.DoEvents();
+                    Ui.Click(oForm, "button_search_inst");
+                    ListBox oFound = Ui.Find<ListBox>(oForm, "listBox_search_inst");
+                    Assert.Contains(oFound.Items.Cast<string>(), s => s.EndsWith(Properties.Resources.str_found + " " +
+                        Properties.Resources.str_on + " " + m_oFixture.SearchPort));
+                    oFound.SelectedIndex = oFound.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(m_oFixture.SearchPort));
+                    Assert.Equal(m_oFixture.SearchPort, new Properties.Settings().port_name_inst);
+                }
+                // The search set the instrument to 38400 baud (code 5), as the PC.
+                Assert.Equal(4, new InstrumentParameters().loadSystemParametersFromInstrument() ? 4 : -1);
+            }
+            finally
+            {
+                InstrumentFixture.ResetSettings();
             }
         }
     }

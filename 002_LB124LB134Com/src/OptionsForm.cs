@@ -397,6 +397,8 @@ namespace LB124_LB134_Com
             if (Utilities.getDataPath(m_szProductName) != metroTextBox_data_path.Text)
             {
                 Utilities.setDataPath(m_szProductName, metroTextBox_data_path.Text);
+                // The form's own settings object would otherwise save the old path back.
+                settings.Reload();
             }
         }
 
@@ -405,6 +407,8 @@ namespace LB124_LB134_Com
             if (Utilities.getClearancePath(m_szProductName) != metroTextBox_release_meas_path.Text)
             {
                 Utilities.setClearancePath(m_szProductName, metroTextBox_release_meas_path.Text);
+                // The form's own settings object would otherwise save the old path back.
+                settings.Reload();
             }
         }
 
@@ -413,6 +417,8 @@ namespace LB124_LB134_Com
             if (Utilities.getSystemTestPath(m_szProductName) != metroTextBox_system_test_path.Text)
             {
                 Utilities.setSystemTestPath(m_szProductName, metroTextBox_system_test_path.Text);
+                // The form's own settings object would otherwise save the old path back.
+                settings.Reload();
             }
         }
 
@@ -421,6 +427,8 @@ namespace LB124_LB134_Com
             if (Utilities.getBackupPath(m_szProductName) != metroTextBox_backup_path.Text)
             {
                 Utilities.setBackupPath(m_szProductName, metroTextBox_backup_path.Text);
+                // The form's own settings object would otherwise save the old path back.
+                settings.Reload();
             }
         }
 

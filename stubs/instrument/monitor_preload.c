@@ -42,14 +42,27 @@ int ioctl(int fd, unsigned long request, ...)
 
 #define INVALID_HANDLE ((void *)(intptr_t)-1)
 
+/* Only handles that CreateFile gave out are valid; any other (NULL, -1) fails as on Windows. */
+static unsigned char monitor_fds[1024];
+
+static int valid_handle(void *handle)
+{
+    intptr_t fd = (intptr_t)handle;
+    return fd >= 0 && fd < (intptr_t)sizeof monitor_fds && monitor_fds[fd];
+}
+
 void *CreateFile(const char *name, unsigned int access, unsigned int share, void *security,
                  unsigned int disposition, int flags, void *template_file)
 {
     const char *monitor = getenv("LB_MONITOR_FILE");
     if (name && strstr(name, "mailslot") && monitor && *monitor) {
         int fd = open(monitor, O_WRONLY | O_CREAT | O_APPEND, 0644);
-        if (fd >= 0)
+        if (fd >= 0 && fd < (int)sizeof monitor_fds) {
+            monitor_fds[fd] = 1;
             return (void *)(intptr_t)fd;
+        }
+        if (fd >= 0)
+            close(fd);
     }
     errno = ENOENT; /* ERROR_FILE_NOT_FOUND is 2 as well */
     return INVALID_HANDLE;
@@ -59,7 +72,7 @@ int WriteFile(void *handle, const void *buffer, int count, int *written, void *o
 {
     if (written)
         *written = 0;
-    if (handle == INVALID_HANDLE) {
+    if (!valid_handle(handle)) {
         errno = EBADF;
         return 0;
     }
@@ -73,9 +86,10 @@ int WriteFile(void *handle, const void *buffer, int count, int *written, void *o
 
 int CloseHandle(void *handle)
 {
-    if (handle == INVALID_HANDLE) {
+    if (!valid_handle(handle)) {
         errno = EBADF;
         return 0;
     }
+    monitor_fds[(intptr_t)handle] = 0;
     return close((int)(intptr_t)handle) == 0;
 }
