@@ -69,10 +69,11 @@ namespace LB124_LB134_Com.Tests
 
     internal static class Ui
     {
-        /// <summary>Finds a control of a form by its designer name.</summary>
+        /// <summary>Finds a control of a form by its designer field (or control name).</summary>
         public static T Find<T>(Control p_oRoot, string p_szName) where T : Control
         {
-            return (T)p_oRoot.Controls.Find(p_szName, true).Single();
+            FieldInfo oField = p_oRoot.GetType().GetField(p_szName, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance);
+            return oField != null ? (T)oField.GetValue(p_oRoot) : (T)p_oRoot.Controls.Find(p_szName, true).Single();
         }
 
         /// <summary>Clicks a button as a user does: focus moves to it first.</summary>

@@ -201,7 +201,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data/")]
         public string data_path_lb134 {
             get {
                 return ((string)(this["data_path_lb134"]));
@@ -213,7 +213,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Data\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Data/")]
         public string data_path_lb201 {
             get {
                 return ((string)(this["data_path_lb201"]));
@@ -225,7 +225,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Backup\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Backup/")]
         public string backup_path_lb134 {
             get {
                 return ((string)(this["backup_path_lb134"]));
@@ -237,7 +237,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Backup\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Backup/")]
         public string backup_path_lb201 {
             get {
                 return ((string)(this["backup_path_lb201"]));
@@ -249,7 +249,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Clearance\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Clearance/")]
         public string clearance_meas_path_lb134 {
             get {
                 return ((string)(this["clearance_meas_path_lb134"]));
@@ -261,7 +261,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("Clearance\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("Clearance/")]
         public string clearance_meas_path_lb201 {
             get {
                 return ((string)(this["clearance_meas_path_lb201"]));
@@ -273,7 +273,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SystemTest\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SystemTest/")]
         public string system_test_path_lb134 {
             get {
                 return ((string)(this["system_test_path_lb134"]));
@@ -285,7 +285,7 @@ namespace LB124_LB134_Com.Properties {
         
         [global::System.Configuration.UserScopedSettingAttribute()]
         [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
-        [global::System.Configuration.DefaultSettingValueAttribute("SystemTest\\")]
+        [global::System.Configuration.DefaultSettingValueAttribute("SystemTest/")]
         public string system_test_path_lb201 {
             get {
                 return ((string)(this["system_test_path_lb201"]));

@@ -245,22 +245,20 @@ namespace LB124_LB134_Com
         {
             string szPath = Utilities.getSystemTestPath(m_szProductName) + Resources.str_test_sources_filename;
             m_dtTestSources = new TestSources().Table_test_sources;
-            if (File.Exists(szPath))
+            try
             {
-                try
+                // A missing or unreadable file leaves the default list.
+                using (Stream oStream = File.Open(szPath, FileMode.Open))
+                using (XmlReader oReader = XmlReader.Create(oStream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
                 {
-                    using (Stream oStream = File.Open(szPath, FileMode.Open))
-                    using (XmlReader oReader = XmlReader.Create(oStream, new XmlReaderSettings { DtdProcessing = DtdProcessing.Prohibit, XmlResolver = null }))
-                    {
-                        DataSet dsTestSources = new DataSet();
-                        dsTestSources.ReadXml(oReader, XmlReadMode.ReadSchema);
-                        m_dtTestSources = dsTestSources.Tables["test_sources"] ?? m_dtTestSources;
-                    }
+                    DataSet dsTestSources = new DataSet();
+                    dsTestSources.ReadXml(oReader, XmlReadMode.ReadSchema);
+                    m_dtTestSources = dsTestSources.Tables["test_sources"] ?? m_dtTestSources;
                 }
-                catch (Exception ex)
-                {
-                    Console.WriteLine(ex.Message);
-                }
+            }
+            catch (Exception ex)
+            {
+                Console.WriteLine(ex.Message);
             }
 
             string szSelected = metroComboBox_test_source.SelectedItem as string;

@@ -21,11 +21,19 @@ namespace INIFile
         public INIFile(string p_szFileName)
         {
             m_szFileName = p_szFileName;
-            if (!File.Exists(p_szFileName))
+            string[] aszLines;
+            try
+            {
+                aszLines = File.ReadAllLines(p_szFileName);
+            }
+            catch (IOException)
+            {
+                // A missing file reads as empty; Flush creates it.
                 return;
+            }
 
             Dictionary<string, string> oSection = null;
-            foreach (string szRawLine in File.ReadAllLines(p_szFileName))
+            foreach (string szRawLine in aszLines)
             {
                 string szLine = szRawLine.Trim();
                 if (szLine.Length == 0 || szLine.StartsWith(";") || szLine.StartsWith("#"))
