@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -52,6 +53,11 @@ namespace LB124_LB134_Com.Tests
             {
                 oForm.Show();
                 Application.DoEvents();
+                // The splash showed the nuclide load up to the detector's three nuclides.
+                Splash oSplash = (Splash)typeof(DetectorParametersForm).GetField("frmSplash", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oForm);
+                Assert.True(oSplash.IsDisposed);
+                Assert.Equal(3, oSplash.metroProgressBar_splash_loading.Value);
+                Assert.Equal("100 %", oSplash.metroLabel_per_cent.Text);
                 Label oStatus = Ui.Find<Label>(oForm, "label_detector_para_status");
                 NumericUpDown oMeasTime = Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_meas_time");
                 Assert.Equal(oInst.DetectorsArray[0].MeasTime, (int)oMeasTime.Value);
@@ -115,6 +121,83 @@ namespace LB124_LB134_Com.Tests
                     Assert.Equal(szTxt, Ui.Find<Label>(oSystem, "label_system_para_status").Text);
                     Assert.Equal(30, (int)Ui.Find<NumericUpDown>(oSystem, "numericUpDown_system_new_timeout_instrument").Value);
                 }
+            }
+        }
+
+        [Fact]
+        public void DetectorParameters_DetectorModeEnablesOnlyItsChannels()
+        {
+            DetectorParametersForm oForm = null;
+            Ui.Answer(() => oForm = new DetectorParametersForm(loadedInstrument(), 0));
+            using (oForm)
+            {
+                oForm.Show();
+                Application.DoEvents();
+                ComboBox oMode = Ui.Find<ComboBox>(oForm, "metroComboBox_detector_new_detector_mode");
+                NumericUpDown oAlpha = Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_preset_error_alpha");
+                NumericUpDown oBeta = Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_preset_error_beta");
+                ComboBox oDisplay = Ui.Find<ComboBox>(oForm, "metroComboBox_detector_new_display_mode");
+                // Alpha and Beta / Alpha / BetaGamma
+                oMode.SelectedIndex = 1;
+                Assert.True(oAlpha.Enabled);
+                Assert.False(oBeta.Enabled);
+                Assert.False(oDisplay.Enabled);
+                oMode.SelectedIndex = 2;
+                Assert.False(oAlpha.Enabled);
+                Assert.True(oBeta.Enabled);
+                Assert.False(Ui.Find<NumericUpDown>(oForm, "numericUpDown_detector_new_dead_time_alpha").Enabled);
+                oMode.SelectedIndex = 0;
+                Assert.True(oAlpha.Enabled && oBeta.Enabled && oDisplay.Enabled);
+            }
+        }
+
+        [Fact]
+        public void Mistakes_AreAnsweredAsTheCodeIntends()
+        {
+            // Backup restore with the file dialog cancelled: nothing is written, buttons come back.
+            using (BackupForm oForm = new BackupForm())
+            {
+                oForm.Show();
+                Application.DoEvents();
+                Ui.Answer(() => Ui.Click(oForm, "button_restore"));
+                Assert.True(Ui.Find<Button>(oForm, "button_restore").Enabled);
+                Assert.Equal(string.Empty, Ui.Find<Label>(oForm, "metroLabel_backup_progress").Text);
+            }
+            // Select detector cancelled: the current detector stays.
+            using (MainForm oMain = new MainForm())
+            {
+                oMain.Show();
+                Application.DoEvents();
+                Ui.Answer(() => Ui.Click(oMain, "button_select_detector"), p_oOther: oDialog =>
+                {
+                    Ui.Find<ComboBox>(oDialog, "metroComboBox_select_detector").SelectedIndex = 1;
+                    Ui.Click(oDialog, "button_cancel");
+                });
+                Assert.Equal("LB1341", oMain.metroLabel_detector.Text);
+            }
+            // An instrument address nobody answers: the system parameters fail to load, the
+            // main window still opens and says so.
+            try
+            {
+                Properties.Settings oSettings = new Properties.Settings();
+                oSettings.device_adress = "0002";
+                oSettings.Save();
+                using (SystemParametersForm oForm = new SystemParametersForm(new InstrumentParameters()))
+                {
+                    System.Collections.Generic.List<string> alTexts = Ui.Answer(() => { oForm.Show(); Application.DoEvents(); });
+                    Assert.Equal(Properties.Resources.str_para_loaded_failed, Ui.Find<Label>(oForm, "label_system_para_status").Text);
+                    Assert.Contains(Properties.Resources.str_comm_wrong_para, alTexts);
+                }
+                using (MainForm oMain = new MainForm())
+                {
+                    Ui.Answer(() => { oMain.Show(); Application.DoEvents(); });
+                    Assert.Equal(Properties.Resources.str_comm_no_answer, oMain.metroLabel_message.Text);
+                    Assert.Equal("LB 134", oMain.Text);
+                }
+            }
+            finally
+            {
+                InstrumentFixture.ResetSettings();
             }
         }
     }
