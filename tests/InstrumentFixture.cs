@@ -59,6 +59,7 @@ namespace LB124_LB134_Com.Tests
         {
             m_oSocat.Kill();
             File.Delete(SearchPort);
+            Directory.Delete(RunDir, true);
         }
     }
 

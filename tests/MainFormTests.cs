@@ -74,11 +74,12 @@ namespace LB124_LB134_Com.Tests
                 Assert.Equal(dBeta, (double)oRelease["beta_value"], 9);
                 Assert.Equal(dAlpha > 0.5 || dBeta > 4 ? Properties.Resources.str_release_contamned : Properties.Resources.str_release_not_contamned,
                     oRelease["result"]);
-                // System test: nuclide 2 (Cs-137, beta) against the comparison value 120 +- 10 %.
+                // System test: nuclide 2 (Cs-137, beta) against the comparison value 5 +- 10 %.
                 DataRow oTest = oMain.Table_system_test.Rows[0];
                 Assert.Equal(dBeta, (double)oTest["activity_without_corr"], 9);
-                Assert.Equal(((double)oTest["activity"] - 120) / 120 * 100, (double)oTest["deviation"], 9);
-                Assert.Equal(Properties.Resources.str_failed, oTest["result"]);
+                double dDeviation = ((double)oTest["activity"] - 5) / 5 * 100;
+                Assert.Equal(dDeviation, (double)oTest["deviation"], 9);
+                Assert.Equal(Math.Abs(dDeviation) <= 10 ? Properties.Resources.str_passed : Properties.Resources.str_failed, oTest["result"]);
 
                 foreach (string szButton in new[] { "button_report_release_meas", "button_report_system_test", "button_report_sample_meas" })
                 {
