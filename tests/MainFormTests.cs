@@ -59,36 +59,64 @@ namespace LB124_LB134_Com.Tests
             }
         }
 
+        /// <summary>Reads one value row, writes a report with p_szButton and returns its path.</summary>
+        private static string writeReport(MainForm p_oMain, string p_szButton)
+        {
+            p_oMain.readMeasValues();
+            // Opening the saved PDF fails here (no viewer); the program says so in a box.
+            Ui.Answer(() => Ui.Click(p_oMain, p_szButton));
+            string szPath = p_oMain.metroLabel_message.Text;
+            Assert.Equal("%PDF", File.ReadAllText(szPath).Substring(0, 4));
+            return szPath;
+        }
+
         [Fact]
-        public void Reports_AreWrittenFromTheLastMeasuredRow()
+        public void ReleaseReport_ComparesTheReleaseNuclidesWithTheirThresholds()
         {
             using (MainForm oMain = open())
             {
-                oMain.readMeasValues();
+                string szPath = writeReport(oMain, "button_report_release_meas");
+                Assert.StartsWith("Clearance/Am-241_Cs-137_", szPath);
                 DataRow oMeas = oMain.Table_meas_values.Rows[0];
                 DataRow oRelease = oMain.Table_release_meas.Rows[0];
-                // Release: Am-241 / Cs-137 against the thresholds 0.5 and 4.
+                // Am-241 (0.5 per cps) / Cs-137 (0.25 per cps) against the thresholds 0.5 and 4.
                 double dAlpha = 0.5 * ((double)oMeas["gross_rate_meas_1"] - 0.05);
                 double dBeta = 0.25 * ((double)oMeas["gross_rate_meas_2"] - 2.5);
                 Assert.Equal(dAlpha, (double)oRelease["alpha_value"], 9);
                 Assert.Equal(dBeta, (double)oRelease["beta_value"], 9);
                 Assert.Equal(dAlpha > 0.5 || dBeta > 4 ? Properties.Resources.str_release_contamned : Properties.Resources.str_release_not_contamned,
                     oRelease["result"]);
-                // System test: nuclide 2 (Cs-137, beta) against the comparison value 5 +- 10 %.
+            }
+        }
+
+        [Fact]
+        public void SystemTestReport_ComparesTheTestNuclideWithTheComparisonValue()
+        {
+            using (MainForm oMain = open())
+            {
+                Assert.StartsWith("SystemTest/Default_", writeReport(oMain, "button_report_system_test"));
+                // Nuclide 2 (Cs-137, beta) against the comparison value 5 +- 10 %.
                 DataRow oTest = oMain.Table_system_test.Rows[0];
-                Assert.Equal(dBeta, (double)oTest["activity_without_corr"], 9);
+                Assert.Equal(0.25 * ((double)oMain.Table_meas_values.Rows[0]["gross_rate_meas_2"] - 2.5), (double)oTest["activity_without_corr"], 9);
                 double dDeviation = ((double)oTest["activity"] - 5) / 5 * 100;
                 Assert.Equal(dDeviation, (double)oTest["deviation"], 9);
                 Assert.Equal(Math.Abs(dDeviation) <= 10 ? Properties.Resources.str_passed : Properties.Resources.str_failed, oTest["result"]);
+            }
+        }
 
-                foreach (string szButton in new[] { "button_report_release_meas", "button_report_system_test", "button_report_sample_meas" })
-                {
-                    // Opening the saved PDF fails here (no viewer); the program says so in a box.
-                    Ui.Answer(() => Ui.Click(oMain, szButton));
-                    string szPath = oMain.metroLabel_message.Text;
-                    Assert.EndsWith(".pdf", szPath);
-                    Assert.Equal("%PDF", File.ReadAllText(szPath).Substring(0, 4));
-                }
+        [Fact]
+        public void SampleReport_TakesTheSampleNuclidesAndAlarmThresholds()
+        {
+            using (MainForm oMain = open())
+            {
+                Assert.StartsWith("Data/Am-241_Cs-137_", writeReport(oMain, "button_report_sample_meas"));
+                DataRow oSample = oMain.Table_sample.Rows[0];
+                Assert.Equal("Cs-137", oSample["beta_nuclide"]);
+                InstrumentParameters oInst = new InstrumentParameters();
+                Assert.True(oInst.loadNuclideParametersFromInstrument(0, 0));
+                Assert.Equal(oInst.DetectorsArray[0].NuclidesArray[0].AlarmThreshold, (double)oSample["alarm_thres_meas_1"]);
+                Assert.Equal(2.5, (double)oSample["spillover"]);
+                Assert.Equal((double)oMain.Table_meas_values.Rows[0]["meas_time"], (double)oMain.Table_sundry.Rows[0]["meas_time"]);
             }
         }
 
@@ -191,8 +219,10 @@ namespace LB124_LB134_Com.Tests
                     oFound.SelectedIndex = oFound.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(m_oFixture.SearchPort));
                     Assert.Equal(m_oFixture.SearchPort, new Properties.Settings().port_name_inst);
                 }
-                // The search set the instrument to 38400 baud (code 5), as the PC.
-                Assert.Equal(4, new InstrumentParameters().loadSystemParametersFromInstrument() ? 4 : -1);
+                // The search switched the instrument (data file: 9600) to 38400 baud, as the PC.
+                InstrumentParameters oInst = new InstrumentParameters();
+                Assert.True(oInst.loadSystemParametersFromInstrument());
+                Assert.Equal(4, oInst.Baudrate);
             }
             finally
             {
