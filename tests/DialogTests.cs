@@ -44,6 +44,32 @@ namespace LB124_LB134_Com.Tests
         }
 
         [Fact]
+        public void SystemParameters_AddressChange_IsWrittenToTheInstrumentAndTheSettings()
+        {
+            try
+            {
+                foreach (int nAddress in new[] { 7, 1 })
+                {
+                    using (SystemParametersForm oForm = new SystemParametersForm(loadedInstrument()))
+                    {
+                        oForm.Show();
+                        Application.DoEvents();
+                        Ui.Find<NumericUpDown>(oForm, "numericUpDown_system_new_device_adress").Value = nAddress;
+                        Ui.Click(oForm, "button_detector_para_save_inst");
+                        oForm.Close();
+                    }
+                    // The instrument answers only at its new address, which the settings now hold.
+                    Assert.Equal(nAddress.ToString("0000"), new Properties.Settings().device_adress);
+                    Assert.Equal(nAddress, loadedInstrument().DeviceAdress);
+                }
+            }
+            finally
+            {
+                InstrumentFixture.ResetSettings();
+            }
+        }
+
+        [Fact]
         public void DetectorParameters_LoadChangeSaveAndFiles()
         {
             InstrumentParameters oInst = loadedInstrument();
