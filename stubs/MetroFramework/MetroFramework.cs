@@ -48,7 +48,7 @@ namespace MetroFramework.Forms
             }
         }
 
-        public new MetroFramework.Drawing.MetroBorderStyle BorderStyle { get; set; }
+        public MetroFramework.Drawing.MetroBorderStyle BorderStyle { get; set; }
     }
 }
 
