@@ -190,10 +190,8 @@ namespace LB124_LB134_Com.Tests
                 Assert.Equal(string.Empty, Ui.Find<Label>(oForm, "metroLabel_backup_progress").Text);
             }
             // Select detector cancelled: the current detector stays.
-            using (MainForm oMain = new MainForm())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
-                oMain.Show();
-                Application.DoEvents();
                 Ui.Answer(() => Ui.Click(oMain, "button_select_detector"), p_oOther: oDialog =>
                 {
                     Ui.Find<ComboBox>(oDialog, "metroComboBox_select_detector").SelectedIndex = 1;

@@ -77,6 +77,15 @@ namespace LB124_LB134_Com.Tests
             return oField != null ? (T)oField.GetValue(p_oRoot) : (T)p_oRoot.Controls.Find(p_szName, true).Single();
         }
 
+        /// <summary>Opens the main window as the program starts it: Load talks to the instrument.</summary>
+        public static MainForm OpenMainForm()
+        {
+            MainForm oMain = new MainForm();
+            oMain.Show();
+            Application.DoEvents();
+            return oMain;
+        }
+
         /// <summary>Clicks a button as a user does: focus moves to it first.</summary>
         public static void Click(Control p_oRoot, string p_szButton)
         {

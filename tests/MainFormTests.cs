@@ -11,18 +11,10 @@ namespace LB124_LB134_Com.Tests
     [Collection("Instrument")]
     public class MainFormTests
     {
-        private static MainForm open()
-        {
-            MainForm oMain = new MainForm();
-            oMain.Show();
-            Application.DoEvents();
-            return oMain;
-        }
-
         [Fact]
         public void Start_ShowsInstrumentSerialAndCurrentDetector()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 Assert.Equal("LB 134: 4711", oMain.Text);
                 Assert.Equal("LB1341", oMain.metroLabel_detector.Text);
@@ -34,7 +26,7 @@ namespace LB124_LB134_Com.Tests
         [Fact]
         public void ReadMeasuredValues_AppendsARowWithTheIso11929Values()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 oMain.readMeasValues();
                 oMain.readMeasValues();
@@ -73,7 +65,7 @@ namespace LB124_LB134_Com.Tests
         [Fact]
         public void ReleaseReport_ComparesTheReleaseNuclidesWithTheirThresholds()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 string szPath = writeReport(oMain, "button_report_release_meas");
                 Assert.StartsWith("Clearance/Am-241_Cs-137_", szPath);
@@ -92,7 +84,7 @@ namespace LB124_LB134_Com.Tests
         [Fact]
         public void SystemTestReport_ComparesTheTestNuclideWithTheComparisonValue()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 Assert.StartsWith("SystemTest/Default_", writeReport(oMain, "button_report_system_test"));
                 // Nuclide 2 (Cs-137, beta) against the comparison value 5 +- 10 %.
@@ -107,7 +99,7 @@ namespace LB124_LB134_Com.Tests
         [Fact]
         public void SampleReport_TakesTheSampleNuclidesAndAlarmThresholds()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 Assert.StartsWith("Data/Am-241_Cs-137_", writeReport(oMain, "button_report_sample_meas"));
                 DataRow oSample = oMain.Table_sample.Rows[0];
@@ -123,7 +115,7 @@ namespace LB124_LB134_Com.Tests
         [Fact]
         public void Reports_BeforeAnyMeasuredValue_SayWhy()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 Ui.Click(oMain, "button_report_release_meas");
                 Assert.False(oMain.metroLabel_message.Text.EndsWith(".pdf"));
@@ -144,18 +136,10 @@ namespace LB124_LB134_Com.Tests
             m_oFixture = p_oFixture;
         }
 
-        private static MainForm open()
-        {
-            MainForm oMain = new MainForm();
-            oMain.Show();
-            Application.DoEvents();
-            return oMain;
-        }
-
         [Fact]
         public void SelectDetector_MakesTheChosenDetectorCurrent()
         {
-            using (MainForm oMain = open())
+            using (MainForm oMain = Ui.OpenMainForm())
             {
                 Ui.Answer(() => Ui.Click(oMain, "button_select_detector"), p_oOther: oDialog =>
                 {
@@ -177,7 +161,7 @@ namespace LB124_LB134_Com.Tests
         {
             try
             {
-                using (MainForm oMain = open())
+                using (MainForm oMain = Ui.OpenMainForm())
                 {
                     Ui.Answer(() => Ui.Click(oMain, "button_options"), p_oOther: oDialog =>
                     {
