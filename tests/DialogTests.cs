@@ -128,6 +128,7 @@ namespace LB124_LB134_Com.Tests
                 Ui.Click(oForm, "button_backup");
                 Assert.Equal(Properties.Resources.str_backup_successful, oProgress.Text);
                 string szXml = Directory.GetFiles(Path.Combine(m_oFixture.RunDir, "Backup"), "4711-*.xml").Single();
+                InstrumentParameters oPc = SerializationHelper.FileDeserialize(szXml);
 
                 Ui.Answer(() => Ui.Click(oForm, "button_restore"), szXml);
                 Assert.Equal(Properties.Resources.str_backup_restore_successful, oProgress.Text);
@@ -137,6 +138,13 @@ namespace LB124_LB134_Com.Tests
                 Assert.True(File.Exists(szTxt));
                 Ui.Answer(() => Ui.Click(oForm, "button_backup_read_file"), szTxt);
                 Assert.Equal(Properties.Resources.str_backup_successful, oProgress.Text);
+                // The parameters read back from the text file are those of the PC backup.
+                InstrumentParameters oUsb = SerializationHelper.FileDeserialize(Ui.Find<Label>(oForm, "label_backup_message").Text);
+                Assert.Equal(new object[] { oPc.Brightness, oPc.AutoSave, oPc.AutoSend, oPc.AlarmOptical, oPc.AlarmAccustical, oPc.KeySounds, oPc.ChargeMode },
+                             new object[] { oUsb.Brightness, oUsb.AutoSave, oUsb.AutoSend, oUsb.AlarmOptical, oUsb.AlarmAccustical, oUsb.KeySounds, oUsb.ChargeMode });
+                for (int d = 0; d < 2; d++)
+                    Assert.Equal(new[] { oPc.DetectorsArray[d].TicksAlpha, oPc.DetectorsArray[d].TicksBeta, oPc.DetectorsArray[d].DetectorHasTwoChannels },
+                                 new[] { oUsb.DetectorsArray[d].TicksAlpha, oUsb.DetectorsArray[d].TicksBeta, oUsb.DetectorsArray[d].DetectorHasTwoChannels });
 
                 // The system parameters dialog loads the parameter file too.
                 using (SystemParametersForm oSystem = new SystemParametersForm(new InstrumentParameters()))

@@ -458,11 +458,10 @@ namespace LB124_LB134_Com
                     m_nLanguage = Int32.Parse(oCommPorts.getPara(p_szAnswer))-1;
                     break; 
                 case "00010400":
-                    // The "00"-only-means-false rule is the same as in the polled load.
-                    m_bAutoSave = (oCommPorts.getPara(p_szAnswer) == "00") ? false : true;
+                    m_bAutoSave = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00010500":
-                    m_bAutoSend = (oCommPorts.getPara(p_szAnswer) == "00") ? false : true;
+                    m_bAutoSend = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00010600":
                     m_nFifoMemory = Int32.Parse(oCommPorts.getPara(p_szAnswer));
@@ -471,13 +470,13 @@ namespace LB124_LB134_Com
                     m_nDeviceAdress = Int32.Parse(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00010800":
-                    m_bAlarmOptical = (oCommPorts.getPara(p_szAnswer) == "00") ? false : true;
+                    m_bAlarmOptical = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00010801":
-                    m_bAlarmAccustical = (oCommPorts.getPara(p_szAnswer) == "00") ? false : true;
+                    m_bAlarmAccustical = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00010802":
-                    m_bKeySounds = (oCommPorts.getPara(p_szAnswer) == "00") ? false : true;
+                    m_bKeySounds = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00010900":
                     m_nTimeoutInstrument = Int32.Parse(oCommPorts.getPara(p_szAnswer));
@@ -486,7 +485,7 @@ namespace LB124_LB134_Com
                     m_nCellType = Int32.Parse(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00011100":
-                    m_bChargeMode = (oCommPorts.getPara(p_szAnswer) == "00") ? false : true;
+                    m_bChargeMode = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "00011101":
                     m_nChargeTime = Int32.Parse(oCommPorts.getPara(p_szAnswer));
@@ -617,8 +616,8 @@ namespace LB124_LB134_Com
             if (p_oInstParaStart.AutoSave != m_bAutoSave || p_bBackup)
             {                
                 String szTemp;
-                // Flags are written as a single "1" or "0", although reads test for "00". The two
-                // forms must both stay as they are.
+                // Flags are written as a single "1" or "0", although the polled reads test for
+                // "00". The two forms must both stay as they are.
                 szTemp = (m_bAutoSave == true) ? "1" : "0";
                 szCommand = "00010400" + szTemp;
                 p_oCommPorts.sendInstrument(szCommand);
@@ -756,8 +755,7 @@ namespace LB124_LB134_Com
                     // except for date, time and serial number, which are never exported.
                     String szCommand;
 
-                    // Brightness is written here without the +1 that the instrument save adds.
-                    szCommand = "00010100" + m_nBrightness;
+                    szCommand = "00010100" + (m_nBrightness + 1);
                     // Each record is the framed send string followed by '\n', then right-padded
                     // with spaces to 90 characters. The newline therefore comes before the
                     // padding, and a record shorter than 89 characters leaves trailing spaces at
@@ -1927,6 +1925,9 @@ namespace LB124_LB134_Com
                             }
                     }
                     break;
+                case "14":
+                    m_oDetectorsArray[nDetectorIndex].DetectorHasTwoChannels = isFlagOn(oCommPorts.getPara(p_szAnswer));
+                    break;
                 case "16":
                     m_oDetectorsArray[nDetectorIndex].HVCntrl1 = Double.Parse(oCommPorts.getPara(p_szAnswer), new CultureInfo("en-GB"));
                     break;
@@ -2048,7 +2049,7 @@ namespace LB124_LB134_Com
                 case "34":
                     // The burst filter is updated only from received replies. It is never polled
                     // or written in this class.
-                    m_oDetectorsArray[nDetectorIndex].BurstFilter = (oCommPorts.getPara(p_szAnswer) == "00" ? false : true);
+                    m_oDetectorsArray[nDetectorIndex].BurstFilter = isFlagOn(oCommPorts.getPara(p_szAnswer));
                     break;
                 case "35":
                     m_oDetectorsArray[nDetectorIndex].DetectorMode = Int32.Parse(oCommPorts.getPara(p_szAnswer)) - 1;
@@ -2061,12 +2062,12 @@ namespace LB124_LB134_Com
                     {
                         case "00":
                             {
-                                m_oDetectorsArray[nDetectorIndex].TicksAlpha = (oCommPorts.getPara(p_szAnswer) == "00" ? false : true);
+                                m_oDetectorsArray[nDetectorIndex].TicksAlpha = isFlagOn(oCommPorts.getPara(p_szAnswer));
                                 break;
                             }
                         case "01":
                             {
-                                m_oDetectorsArray[nDetectorIndex].TicksBeta = (oCommPorts.getPara(p_szAnswer) == "00" ? false : true);                                
+                                m_oDetectorsArray[nDetectorIndex].TicksBeta = isFlagOn(oCommPorts.getPara(p_szAnswer));                                
                                 break;
                             }
                     }
@@ -3506,6 +3507,17 @@ namespace LB124_LB134_Com
                 // does not carry it as an inner exception.
                 throw new System.Exception(LB124_LB134_Com.Properties.Resources.str_wrong_command);
             }
+        }
+
+        /// <summary>
+        /// Reads a flag of a received answer or a parameter file line: the instrument answers
+        /// "00" for false, the writes and the file export give "0". Anything else is true.
+        /// </summary>
+        /// <param name="p_szPara">parameter text</param>
+        /// <returns>flag</returns>
+        private static bool isFlagOn(String p_szPara)
+        {
+            return p_szPara != "00" && p_szPara != "0";
         }
         #endregion     
 
