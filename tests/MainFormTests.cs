@@ -51,10 +51,14 @@ namespace LB124_LB134_Com.Tests
             }
         }
 
-        /// <summary>Reads one value row, writes a report with p_szButton and returns its path.</summary>
+        /// <summary>
+        /// Reads one value row, types a comment, writes a report with p_szButton and returns its
+        /// path.
+        /// </summary>
         private static string writeReport(MainForm p_oMain, string p_szButton)
         {
             p_oMain.readMeasValues();
+            Ui.Find<TextBox>(p_oMain, "metroTextBox_comment").Text = "Floor tile 7";
             // Opening the saved PDF fails here (no viewer); the program says so in a box.
             Ui.Answer(() => Ui.Click(p_oMain, p_szButton));
             string szPath = p_oMain.metroLabel_message.Text;
@@ -78,6 +82,7 @@ namespace LB124_LB134_Com.Tests
                 Assert.Equal(dBeta, (double)oRelease["beta_value"], 9);
                 Assert.Equal(dAlpha > 0.5 || dBeta > 4 ? Properties.Resources.str_release_contamned : Properties.Resources.str_release_not_contamned,
                     oRelease["result"]);
+                Assert.Equal("Floor tile 7", oRelease["comment"]);
             }
         }
 
@@ -93,6 +98,7 @@ namespace LB124_LB134_Com.Tests
                 double dDeviation = ((double)oTest["activity"] - 5) / 5 * 100;
                 Assert.Equal(dDeviation, (double)oTest["deviation"], 9);
                 Assert.Equal(Math.Abs(dDeviation) <= 10 ? Properties.Resources.str_passed : Properties.Resources.str_failed, oTest["result"]);
+                Assert.Equal("Floor tile 7", oTest["comment"]);
             }
         }
 
@@ -109,6 +115,7 @@ namespace LB124_LB134_Com.Tests
                 Assert.Equal(oInst.DetectorsArray[0].NuclidesArray[0].AlarmThreshold, (double)oSample["alarm_thres_meas_1"]);
                 Assert.Equal(2.5, (double)oSample["spillover"]);
                 Assert.Equal((double)oMain.Table_meas_values.Rows[0]["meas_time"], (double)oMain.Table_sundry.Rows[0]["meas_time"]);
+                Assert.Equal("Floor tile 7", oMain.Table_sundry.Rows[0]["comment"]);
             }
         }
 

@@ -495,9 +495,13 @@ namespace LB124_LB134_Com
         /// <summary>
         /// Each report gets a new PdfReportForm, whose own tables keep their rows. Before the
         /// first measured row the report tables are empty and the report fails with a message.
+        /// The report carries the comment that stands in the box now.
         /// </summary>
         private void createReport(Action<PdfReportForm> p_oCreate)
         {
+            foreach (DataTable oTable in new[] { Table_release_meas, Table_system_test, Table_sundry })
+                foreach (DataRow oRow in oTable.Rows)
+                    oRow["comment"] = metroTextBox_comment.Text;
             try
             {
                 using (PdfReportForm oReport = new PdfReportForm(this, m_szProductName))
