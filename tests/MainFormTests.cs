@@ -1,7 +1,9 @@
 using System;
+using System.Configuration;
 using System.Linq;
 using System.Data;
 using System.IO;
+using System.Reflection;
 using System.Windows.Forms;
 using ISO11929Windows;
 using Xunit;
@@ -187,6 +189,28 @@ namespace LB124_LB134_Com.Tests
                     Assert.Equal(Properties.Resources.str_para_loaded, oMain.metroLabel_message.Text);
                     Assert.False(Ui.Find<DataGridView>(oMain, "dataGridView_meas_values").Columns["status"].Visible);
                 }
+            }
+            finally
+            {
+                InstrumentFixture.ResetSettings();
+            }
+        }
+
+        [Fact]
+        public void Options_ASavedSettingAndTheUntouchedOnes_ReachANewSettingsObject()
+        {
+            try
+            {
+                // Starts with no user.config: the file that Mono's settings provider keeps.
+                File.Delete((string)typeof(LocalFileSettingsProvider).Assembly.GetType("System.Configuration.CustomizableFileSettingsProvider")
+                    .GetProperty("UserLocalFullPath", BindingFlags.NonPublic | BindingFlags.Static).GetValue(null));
+                // Saved as the options dialog saves it: one setting of the dialog's own object.
+                Properties.Settings oSettings = new Properties.Settings();
+                oSettings.device_adress = "0002";
+                oSettings.Save();
+                Properties.Settings oReread = new Properties.Settings();
+                Assert.Equal("0002", oReread.device_adress);
+                Assert.Equal("9001", oReread.host_adress);
             }
             finally
             {
