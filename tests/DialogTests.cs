@@ -136,7 +136,18 @@ namespace LB124_LB134_Com.Tests
                 Ui.Click(oForm, "button_backup_write_file");
                 string szTxt = Path.Combine(m_oFixture.RunDir, "Backup", "134P4711.TXT");
                 Assert.True(File.Exists(szTxt));
-                Ui.Answer(() => Ui.Click(oForm, "button_backup_read_file"), szTxt);
+                // The instrument's own file carries its clock, day first; read here under en-US.
+                File.AppendAllText(szTxt, Utilities.createSendStringFile("0001020013.05.2026 10:11:12") + "\n");
+                System.Globalization.CultureInfo oCulture = System.Threading.Thread.CurrentThread.CurrentCulture;
+                System.Threading.Thread.CurrentThread.CurrentCulture = new System.Globalization.CultureInfo("en-US");
+                try
+                {
+                    Ui.Answer(() => Ui.Click(oForm, "button_backup_read_file"), szTxt);
+                }
+                finally
+                {
+                    System.Threading.Thread.CurrentThread.CurrentCulture = oCulture;
+                }
                 Assert.Equal(Properties.Resources.str_backup_successful, oProgress.Text);
                 // The parameters read back from the text file are those of the PC backup.
                 InstrumentParameters oUsb = SerializationHelper.FileDeserialize(Ui.Find<Label>(oForm, "label_backup_message").Text);
@@ -145,6 +156,14 @@ namespace LB124_LB134_Com.Tests
                 for (int d = 0; d < 2; d++)
                     Assert.Equal(new[] { oPc.DetectorsArray[d].TicksAlpha, oPc.DetectorsArray[d].TicksBeta, oPc.DetectorsArray[d].DetectorHasTwoChannels },
                                  new[] { oUsb.DetectorsArray[d].TicksAlpha, oUsb.DetectorsArray[d].TicksBeta, oUsb.DetectorsArray[d].DetectorHasTwoChannels });
+                Assert.Equal(new DateTime(2026, 5, 13, 10, 11, 12), oUsb.DateTime);
+
+                // A backup written over a longer file, once the user agrees, leaves only itself.
+                string szOld = Path.Combine(m_oFixture.RunDir, "Backup", "old.xml");
+                File.WriteAllText(szOld, File.ReadAllText(szXml) + "an older, longer backup");
+                Ui.Answer(() => SerializationHelper.FileSerialize(oPc, szOld), p_eAnswer: DialogResult.Yes);
+                new System.Xml.XmlDocument().Load(szOld);
+                Assert.Equal(oPc.SerialNumberInstrument, SerializationHelper.FileDeserialize(szOld).SerialNumberInstrument);
 
                 // The system parameters dialog loads the parameter file too.
                 using (SystemParametersForm oSystem = new SystemParametersForm(new InstrumentParameters()))
@@ -155,6 +174,56 @@ namespace LB124_LB134_Com.Tests
                     Assert.Equal(szTxt, Ui.Find<Label>(oSystem, "label_system_para_status").Text);
                     Assert.Equal(30, (int)Ui.Find<NumericUpDown>(oSystem, "numericUpDown_system_new_timeout_instrument").Value);
                 }
+            }
+        }
+
+        [Fact]
+        public void DetectorParameters_SampleDetectorAndBack_EachKeepsItsOwnFields()
+        {
+            // The second detector becomes the sample detector for this test.
+            InstrumentParameters oInst = loadedInstrument();
+            Assert.True(oInst.loadDetectorParametersFromInstrument(1));
+            InstrumentParameters oStart = Utilities.deepCopy(oInst);
+            oInst.DetectorsArray[1].DetectorName = new Properties.Settings().detector_name_lb201;
+            Assert.True(oInst.saveDetectorParametersToInstrument(1, oStart, false));
+            try
+            {
+                DetectorParametersForm oForm = null;
+                Ui.Answer(() => oForm = new DetectorParametersForm(loadedInstrument(), 0));
+                using (oForm)
+                {
+                    oForm.Show();
+                    Application.DoEvents();
+                    TreeView oTree = Ui.Find<TreeView>(oForm, "treeView_detector_parameters");
+                    NumericUpDown oTimeConstant = Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_time_constant");
+                    Ui.Answer(() => oTree.SelectedNode = oTree.Nodes[0].Nodes[1]);
+                    Assert.False(oTimeConstant.Visible);
+                    Assert.True(Ui.Find<ComboBox>(oForm, "metroComboBox_sample_new_weight").Visible);
+                    Ui.Answer(() => oTree.SelectedNode = oTree.Nodes[0].Nodes[0]);
+                    Assert.True(oTimeConstant.Visible);
+                    Assert.True(Ui.Find<ComboBox>(oForm, "metroComboBox_sample_new_averaging_mode").Visible);
+                    Assert.True(Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_preset_error_beta").Visible);
+
+                    // An edit of the first detector goes into it as its time constant when the
+                    // sample detector is chosen.
+                    int nNew = (int)oTimeConstant.Value == 7 ? 8 : 7;
+                    oTimeConstant.Value = nNew;
+                    Ui.Answer(() => oTree.SelectedNode = oTree.Nodes[0].Nodes[1]);
+                    Ui.Click(oForm, "button_detector_para_save_file");
+                    string szFile = Path.GetFullPath(Ui.Find<Label>(oForm, "label_detector_para_status").Text.Replace('\\', '/'));
+                    Assert.Equal(nNew, SerializationHelper.FileDeserialize(szFile).DetectorsArray[0].TimeConstant);
+
+                    // Closing while a load holds the buttons is refused, also with unsaved values.
+                    Ui.Find<Panel>(oForm, "panel_detector_para_buttons").Enabled = false;
+                    NumericUpDown oMeasTime = Ui.Find<NumericUpDown>(oForm, "numericUpDown_sample_new_meas_time");
+                    oMeasTime.Value = oMeasTime.Value == 90 ? 91 : 90;
+                    Ui.Answer(() => oForm.Close(), p_eAnswer: DialogResult.Yes);
+                    Assert.False(oForm.IsDisposed);
+                }
+            }
+            finally
+            {
+                Assert.True(oStart.saveDetectorParametersToInstrument(1, oInst, false));
             }
         }
 

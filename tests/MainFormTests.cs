@@ -118,6 +118,22 @@ namespace LB124_LB134_Com.Tests
                 Assert.Equal(2.5, (double)oSample["spillover"]);
                 Assert.Equal((double)oMain.Table_meas_values.Rows[0]["meas_time"], (double)oMain.Table_sundry.Rows[0]["meas_time"]);
                 Assert.Equal("Floor tile 7", oMain.Table_sundry.Rows[0]["comment"]);
+
+                // The same report form writes the sample and system test reports again, each
+                // with its own rows only.
+                using (PdfReportForm oReport = new PdfReportForm(oMain, "LB 134"))
+                {
+                    Ui.Answer(() =>
+                    {
+                        oReport.createReportSampleMeas();
+                        oReport.createReportSampleMeas();
+                        oReport.createReportSystemTest();
+                        oReport.createReportSystemTest();
+                    });
+                    foreach (string szTable in new[] { "table_results_activity", "table_raw_data", "table_test_source_part1" })
+                        Assert.Equal(szTable == "table_test_source_part1" ? 1 : 2,
+                            ((DataTable)typeof(PdfReportForm).GetField(szTable, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(oReport)).Rows.Count);
+                }
             }
         }
 
@@ -221,6 +237,25 @@ namespace LB124_LB134_Com.Tests
         [Fact]
         public void Options_InstrumentSearch_FindsTheSimulator()
         {
+            // A second line whose device answers every frame with noise is no instrument.
+            string szNoisePort = "/dev/ttyUSB_NOISE" + System.Diagnostics.Process.GetCurrentProcess().Id;
+            System.Diagnostics.Process oSocat = System.Diagnostics.Process.Start(new System.Diagnostics.ProcessStartInfo("socat",
+                "pty,raw,echo=0,link=" + m_oFixture.RunDir + "/noise pty,raw,echo=0,link=" + szNoisePort) { UseShellExecute = false });
+            for (int i = 0; i < 100 && !(File.Exists(szNoisePort) && File.Exists(m_oFixture.RunDir + "/noise")); i++)
+                System.Threading.Thread.Sleep(50);
+            FileStream oNoise = new FileStream(m_oFixture.RunDir + "/noise", FileMode.Open, FileAccess.ReadWrite, FileShare.ReadWrite, 1);
+            new System.Threading.Thread(() =>
+            {
+                byte[] abBuffer = new byte[256];
+                try
+                {
+                    while (oNoise.Read(abBuffer, 0, abBuffer.Length) > 0)
+                        oNoise.Write(new byte[] { (byte)'x', 0x0D }, 0, 2);
+                }
+                catch (IOException)
+                {
+                }
+            }) { IsBackground = true }.Start();
             try
             {
                 using (OptionsForm oForm = new OptionsForm(new CommPorts(), "LB 134", new InstrumentParameters(), 0))
@@ -231,6 +266,7 @@ namespace LB124_LB134_Com.Tests
                     ListBox oFound = Ui.Find<ListBox>(oForm, "listBox_search_inst");
                     Assert.Contains(oFound.Items.Cast<string>(), s => s.EndsWith(Properties.Resources.str_found + " " +
                         Properties.Resources.str_on + " " + m_oFixture.SearchPort));
+                    Assert.DoesNotContain(oFound.Items.Cast<string>(), s => s.EndsWith(szNoisePort));
                     oFound.SelectedIndex = oFound.Items.Cast<string>().ToList().FindIndex(s => s.EndsWith(m_oFixture.SearchPort));
                     Assert.Equal(m_oFixture.SearchPort, new Properties.Settings().port_name_inst);
                 }
@@ -242,6 +278,8 @@ namespace LB124_LB134_Com.Tests
             finally
             {
                 InstrumentFixture.ResetSettings();
+                oSocat.Kill();
+                File.Delete(szNoisePort);
             }
         }
     }

@@ -27,6 +27,13 @@ namespace LB124_LB134_Com.Tests
                 oForm.Show();
                 Application.DoEvents();
                 DataGridView oGrid = Ui.Find<DataGridView>(oForm, "dataGridView_test_sources");
+                // A loaded row deleted with the Delete key comes back with Undo.
+                oGrid.CurrentCell = oGrid.Rows[0].Cells[0];
+                typeof(TestSourcesForm).GetMethod("dataGridView_test_sources_KeyDown", BindingFlags.NonPublic | BindingFlags.Instance)
+                    .Invoke(oForm, new object[] { oGrid, new KeyEventArgs(Keys.Delete) });
+                Assert.Equal(0, oGrid.Rows.Count);
+                Ui.Click(oForm, "button_test_sources_undo");
+                Assert.Equal("Default", oGrid.Rows[0].Cells["test_source_name"].Value);
                 Ui.Click(oForm, "button_test_source_add");
                 Ui.Click(oForm, "button_test_source_add");
                 Assert.Equal(3, oGrid.Rows.Count);
@@ -45,7 +52,24 @@ namespace LB124_LB134_Com.Tests
                 oChoice.SelectedIndex = 1;
                 Assert.Equal("Co-60", oMain.TestSourceCopy.Rows[0]["nuclide"]);
                 Assert.Equal(5.3, (double)oMain.TestSourceCopy.Rows[0]["half_life"]);
-                Assert.True(File.Exists(Path.Combine(m_oFixture.RunDir, "SystemTest", Properties.Resources.str_test_sources_filename)));
+                string szFile = Path.Combine(m_oFixture.RunDir, "SystemTest", Properties.Resources.str_test_sources_filename);
+                Assert.True(File.Exists(szFile));
+
+                // A file that cannot be read is reported, and it cannot be saved over.
+                string szSaved = File.ReadAllText(szFile);
+                try
+                {
+                    File.WriteAllText(szFile, "<test_sources");
+                    using (TestSourcesForm oBroken = new TestSourcesForm(oMain))
+                    {
+                        Assert.Single(Ui.Answer(() => { oBroken.Show(); Application.DoEvents(); }));
+                        Assert.False(Ui.Find<Button>(oBroken, "button_test_sources_save").Enabled);
+                    }
+                }
+                finally
+                {
+                    File.WriteAllText(szFile, szSaved);
+                }
             }
         }
 
@@ -73,11 +97,17 @@ namespace LB124_LB134_Com.Tests
                     Ui.Click(oDialog, "button_test_sources_nuclides_save");
                     oList.Items[0].Selected = true;
                     Ui.Click(oDialog, "button_test_source_nuclides_delete");
+                    // The "new" entry is not deleted; the next new nuclide follows the others.
+                    oList.Items[oList.Items.Count - 1].Selected = true;
+                    Ui.Click(oDialog, "button_test_source_nuclides_delete");
+                    oList.Items[oList.Items.Count - 1].Selected = true;
+                    oName.Text = "Sr-90";
+                    Ui.Click(oDialog, "button_test_sources_nuclides_save");
                     oDialog.Close();
                 });
             }
             string szText = File.ReadAllText(szIni);
-            Assert.Contains("nuclides=Co-60m;K-40;U-238se;Am-241;", szText);
+            Assert.Contains("nuclides=Co-60m;K-40;U-238se;Am-241;Sr-90;", szText);
             Assert.Contains("half_life=5.3;1280000000;4468000000;432.2;", szText);
             Assert.Equal("years;days;seconds", new INIFile.INIFile(szIni).GetValue("half_life", "units_half_life", ""));
         }

@@ -307,8 +307,12 @@ namespace LB124_LB134_Com
                 // Create protocol
                 string sTemp = Utilities.createSendString(p_sData);
 
-                // Set Flag before sending first byte!!
+                // Set Flag before sending first byte!! An answer that came too late for the last
+                // wait is dropped, so the next wait collects only the answer to this command.
                 m_bRetrievingDataInstrument = true;
+                m_bAllDataReceived = false;
+                m_nOffsetReceivedBytes = 0;
+                serialPortInstrument.DiscardInBuffer();
 
                 // 30ms delay before sendig commands to the instrument
                 // because otherwise the double command is output
@@ -333,8 +337,7 @@ namespace LB124_LB134_Com
             try
             {
                 // Each event appends at the running offset, so one answer may arrive over several
-                // events. With 4096 bytes and 1024 per read, an offset above 3072 makes Read
-                // throw, and that is only logged.
+                // events. The offset starts at 0 again with each command sent.
                 m_nReceivedBytes = serialPortInstrument.Read(
                     m_abInBuffer, m_nOffsetReceivedBytes, 1024);
 

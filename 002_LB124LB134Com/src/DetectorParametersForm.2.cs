@@ -123,6 +123,10 @@ namespace LB124_LB134_Com
                     numericUpDown_sample_new_time_constant.Visible = false;
                     numericUpDown_sample_act_accuracy.Visible = false;
                     numericUpDown_sample_new_accuracy.Visible = false;
+                    metroComboBox_sample_act_weight.Visible = true;
+                    metroComboBox_sample_new_weight.Visible = true;
+                    metroComboBox_sample_act_fill_vol.Visible = true;
+                    metroComboBox_sample_new_fill_vol.Visible = true;
                     label_sample_meas_mode.Enabled = false;
                     metroComboBox_sample_new_meas_mode.Enabled = false;
                     label_sample_averaging_mode.Visible = false;
@@ -181,7 +185,8 @@ namespace LB124_LB134_Com
                 else
                 {
                     // Restores the standard captions and hides the weight and fill-volume combos,
-                    // which only the detector model above uses.
+                    // which only the detector model above uses. The inputs that model hides are
+                    // shown again.
                     label_sample_time_constant.Text = Properties.Resources.str_para_time_const;
                     label_sample_accuracy.Text = Properties.Resources.str_para_accuracy;
 
@@ -189,6 +194,31 @@ namespace LB124_LB134_Com
                     metroComboBox_sample_new_weight.Visible = false;
                     metroComboBox_sample_act_fill_vol.Visible = false;
                     metroComboBox_sample_new_fill_vol.Visible = false;
+
+                    numericUpDown_sample_act_time_constant.Visible = true;
+                    numericUpDown_sample_new_time_constant.Visible = true;
+                    numericUpDown_sample_act_accuracy.Visible = true;
+                    numericUpDown_sample_new_accuracy.Visible = true;
+                    label_sample_meas_mode.Enabled = true;
+                    metroComboBox_sample_new_meas_mode.Enabled = true;
+                    label_sample_averaging_mode.Visible = true;
+                    metroComboBox_sample_act_averaging_mode.Visible = true;
+                    metroComboBox_sample_new_averaging_mode.Visible = true;
+                    label_sample_preset_error_beta.Visible = true;
+                    numericUpDown_sample_act_preset_error_beta.Visible = true;
+                    numericUpDown_sample_new_preset_error_beta.Visible = true;
+                    label_detector_mode.Visible = true;
+                    metroComboBox_detector_act_detector_mode.Visible = true;
+                    metroComboBox_detector_new_detector_mode.Visible = true;
+                    label_menu_integral_reset.Visible = true;
+                    metroComboBox_menu_act_integral_reset.Visible = true;
+                    metroComboBox_menu_new_integral_reset.Visible = true;
+                    label_nuclides_integral_threshold.Visible = true;
+                    numericUpDown_nuclides_act_integral_threshold.Visible = true;
+                    numericUpDown_nuclides_new_integral_threshold.Visible = true;
+                    label_nuclides_integral_unit.Visible = true;
+                    textBox_nuclides_act_integral_unit.Visible = true;
+                    textBox_nuclides_new_integral_unit.Visible = true;
 
                     // The multi-channel layout is used when the device reports two channels or
                     // when the name is one of the two listed models, even if a single channel is
@@ -471,14 +501,13 @@ namespace LB124_LB134_Com
             {
                 m_nLastSelectedNuclideIndex = 0;
                 // Selecting the first nuclide fires treeView_nuclides_AfterSelect, which fills the
-                // nuclide fields. With no nuclides loaded the index throws, and the early return
-                // leaves the controls disabled and the progress bar visible.
+                // nuclide fields. With no nuclides loaded the index throws; the message says so
+                // and the detector parameters are still read below.
                 treeView_nuclides.SelectedNode = treeView_nuclides.Nodes[0].Nodes[m_nLastSelectedNuclideIndex];
             }
             catch (Exception exc)
             {
                 MessageBox.Show(exc.Message, Properties.Resources.str_comm_inst_error, MessageBoxButtons.OK, MessageBoxIcon.Warning);
-                return;
             }
 
             // Detector parameters are read after the nuclides, so their selected-nuclide indices
@@ -487,7 +516,9 @@ namespace LB124_LB134_Com
             if (m_oInstPara.loadDetectorParametersFromInstrument(treeView_detector_parameters.SelectedNode.Index))
             {
                 button_detector_para_save_inst.Enabled = true;
-                label_detector_para_status.Text = Properties.Resources.str_para_loaded;
+                // A failed nuclide read above keeps its status.
+                if (label_detector_para_status.Text != Properties.Resources.str_para_loaded_failed)
+                    label_detector_para_status.Text = Properties.Resources.str_para_loaded;
                 if (frmSplash != null)
                 {
                     frmSplash.metroLabel_per_cent.Text = "100 %";
@@ -599,7 +630,7 @@ namespace LB124_LB134_Com
             }
 
             // Only the nuclide currently selected in the tree is saved. A failure here overwrites
-            // the status text left by a successful detector save.
+            // the status text left by a successful detector save; a success keeps a failed one.
             if (m_oInstPara.saveNuclideParametersToInstrument(
                 treeView_detector_parameters.SelectedNode.Index,
                 treeView_nuclides.SelectedNode.Index,
@@ -608,7 +639,8 @@ namespace LB124_LB134_Com
             {
                 m_bButtonParaSavedClicked = true;
                 bNuclideOK = true;
-                label_detector_para_status.Text = Properties.Resources.str_para_saved;
+                if (bDetectorOK)
+                    label_detector_para_status.Text = Properties.Resources.str_para_saved;
             }
             else
             {

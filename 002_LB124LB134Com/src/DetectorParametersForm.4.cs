@@ -627,10 +627,9 @@ namespace LB124_LB134_Com
             m_oInstPara.DetectorsArray[m_nLastSelectedDetectorIndex].AveragingMode = this.metroComboBox_sample_new_averaging_mode.SelectedIndex;
 
             Settings s = new Settings();
-            // The type check reads the detector at the tree's current SelectedNode, not at
-            // m_nLastSelectedDetectorIndex, and throws if no node is selected; it compares against
-            // the name stored in Settings.
-            if (m_oInstPara.DetectorsArray[this.treeView_detector_parameters.SelectedNode.Index].DetectorName == s.detector_name_lb201)
+            // The type check reads the detector whose values the controls show; it compares
+            // against the name stored in Settings.
+            if (m_oInstPara.DetectorsArray[m_nLastSelectedDetectorIndex].DetectorName == s.detector_name_lb201)
             {
                 // For this detector type the combo box positions are stored in TimeConstant and
                 // Accuracy instead of the numeric values, so the meaning of those two fields

@@ -456,10 +456,12 @@ namespace LB124_LB134_Com
         /// </summary>
         private void DetectorParametersForm_FormClosing(object sender, FormClosingEventArgs e)
         {
-            // A disabled button panel blocks closing. The save checks and the question below can
-            // still run and may overwrite this cancel.
+            // A disabled button panel blocks closing; nothing is asked then.
             if (!panel_detector_para_buttons.Enabled)
+            {
                 e.Cancel = true;
+                return;
+            }
 
             // Both checks run before the flags are read, so each flag reflects the values on
             // screen now.

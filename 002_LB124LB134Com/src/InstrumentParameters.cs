@@ -450,9 +450,8 @@ namespace LB124_LB134_Com
                     m_nBrightness = Int32.Parse(oCommPorts.getPara(p_szAnswer)) - 1;
                     break;
                 case "00010200":
-                    // This date parse uses the current culture, not the German culture used by the
-                    // polled load, so its result depends on the machine's regional settings.
-                    m_dtDateTime = DateTime.Parse(oCommPorts.getPara(p_szAnswer));
+                    // The date is parsed with the German culture, as in the polled load.
+                    m_dtDateTime = DateTime.Parse(oCommPorts.getPara(p_szAnswer), new CultureInfo("DE-de"));
                     break;
                 case "00010300":
                     m_nLanguage = Int32.Parse(oCommPorts.getPara(p_szAnswer))-1;

@@ -218,7 +218,7 @@ namespace LB124_LB134_Com
                         {
                             Console.WriteLine(ex.Message);
                             //  exception - try next baudrate
-                            l_szMessageReceive = LB124_LB134_Com.Properties.Resources.str_instrument;
+                            l_szMessageReceive = string.Empty;
                         }
 
                         //  received answer
@@ -247,26 +247,26 @@ namespace LB124_LB134_Com
                         }
                     }
                 }
-
-                //  close instrument port
-                m_oCommPorts.CloseCommPortInstrument();
-
-                //  hide progress
-                metroLabel_search_inst_progress.Visible = false;
-                metroLabel_search_inst_progress_percentage.Visible = false;
-                metroProgressBar_search_inst.Visible = false;
-                button_search_inst.Enabled = true;
-                metroComboBox_comm_port_inst.Enabled = true;
-
-                //  check if found instrument
-                if (listBox_search_inst.Items.Count < 1)
-                {
-                    listBox_search_inst.Items.Add(LB124_LB134_Com.Properties.Resources.str_no_inst_found);
-                }
             }
             catch (Exception ex)
             {
                 Console.WriteLine(ex.Message);
+            }
+
+            //  close instrument port
+            m_oCommPorts.CloseCommPortInstrument();
+
+            //  hide progress
+            metroLabel_search_inst_progress.Visible = false;
+            metroLabel_search_inst_progress_percentage.Visible = false;
+            metroProgressBar_search_inst.Visible = false;
+            button_search_inst.Enabled = true;
+            metroComboBox_comm_port_inst.Enabled = true;
+
+            //  check if found instrument
+            if (listBox_search_inst.Items.Count < 1)
+            {
+                listBox_search_inst.Items.Add(LB124_LB134_Com.Properties.Resources.str_no_inst_found);
             }
             //  set selection to first position
             if (listBox_search_inst.Items.Count > 0)

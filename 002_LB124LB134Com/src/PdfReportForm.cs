@@ -903,8 +903,11 @@ namespace LB124_LB134_Com
         {
             // The accuracy column is dropped before the rows are filled, leaving five columns:
             // nuclide, activity, limit, unit, remarks. That puts the colour key in RenderTableRow
-            // on "remarks" (index 4) and matches the five headers set below.
-            table_results_activity.Columns.Remove("accuracy");
+            // on "remarks" (index 4) and matches the five headers set below. Each report starts
+            // with an empty table.
+            if (table_results_activity.Columns.Contains("accuracy"))
+                table_results_activity.Columns.Remove("accuracy");
+            table_results_activity.Rows.Clear();
 
             row_results_activity = table_results_activity.NewRow();
             row_results_activity["nuclide"] = m_oMainForm.Table_sample.Rows[0]["alpha_nuclide"];
@@ -957,6 +960,7 @@ namespace LB124_LB134_Com
             // All values come from the last measurement row. With no rows the index is -1 and the
             // row lookup throws.
             int nIndex_meas_values = m_oMainForm.Table_meas_values.Rows.Count - 1;
+            table_results_errors_part1.Rows.Clear();
             row_results_errors_part1 = table_results_errors_part1.NewRow();
             // The first row is always the alpha nuclide and the second the beta nuclide. Part 2
             // fills its rows in the same order, so the two tables read side by side.
@@ -983,6 +987,7 @@ namespace LB124_LB134_Com
         private void createResultsTableErrorsPart2()
         {
             int nIndex_meas_values = m_oMainForm.Table_meas_values.Rows.Count - 1;
+            table_results_errors_part2.Rows.Clear();
             row_results_errors_part2 = table_results_errors_part2.NewRow();
             row_results_errors_part2["best_est"] = m_oMainForm.Table_meas_values.Rows[nIndex_meas_values]["best_est_1"];
             row_results_errors_part2["unc_best_est"] = m_oMainForm.Table_meas_values.Rows[nIndex_meas_values]["unc_best_est_1"];
@@ -1006,6 +1011,7 @@ namespace LB124_LB134_Com
         private void createRawDataTable()
         {
             int nIndex_meas_values = m_oMainForm.Table_meas_values.Rows.Count - 1;
+            table_raw_data.Rows.Clear();
             row_raw_data = table_raw_data.NewRow();
             row_raw_data["nuclide_name"] = m_oMainForm.Table_sample.Rows[0]["alpha_nuclide"];
             row_raw_data["bkg_cps"] = m_oMainForm.Table_meas_values.Rows[nIndex_meas_values]["bkg_meas_1"];
@@ -1032,6 +1038,7 @@ namespace LB124_LB134_Com
 
         private void createTestSourceTablePart1()
         {
+            table_test_source_part1.Rows.Clear();
             row_test_source_part1 = table_test_source_part1.NewRow();
             row_test_source_part1["test_source_name"] = m_oMainForm.TestSourceCopy.Rows[0]["test_source_name"];
             row_test_source_part1["nuclide"] = m_oMainForm.TestSourceCopy.Rows[0]["nuclide"];
@@ -1048,6 +1055,7 @@ namespace LB124_LB134_Com
 
         private void createTestSourceTablePart2()
         {
+            table_test_source_part2.Rows.Clear();
             row_test_source_part2 = table_test_source_part2.NewRow();
             row_test_source_part2["date_manufacture"] = m_oMainForm.TestSourceCopy.Rows[0]["date_manufacture"];
             row_test_source_part2["half_life"] = m_oMainForm.TestSourceCopy.Rows[0]["half_life"];
@@ -1086,7 +1094,7 @@ namespace LB124_LB134_Com
             if (rc.Bottom > rcPage.Bottom)
             {
                 c1PdfDocument_report.NewPage();
-                rc.Y = rcPage.Top;
+                rc.Y = rcPage.Top + 120;
             }
 
             c1PdfDocument_report.DrawString(text, font, Brushes.Gray, rc);
@@ -1201,7 +1209,7 @@ namespace LB124_LB134_Com
             if (rc.Bottom > rcPage.Bottom)
             {
                 c1PdfDocument_report.NewPage();
-                rc.Y = rcPage.Y;
+                rc.Y = rcPage.Y + 120;
             }
             c1PdfDocument_report.DrawImage(img, rc, ContentAlignment.MiddleCenter, p_bStretch ? ImageSizeModeEnum.Stretch : ImageSizeModeEnum.Scale);
             rc.Y = rc.Bottom + 12;
@@ -1241,7 +1249,7 @@ namespace LB124_LB134_Com
                 {
                     format = p_szFormat;
                 }
-                rc = RenderTableRow(font, hdrTableFont, rcPage, rc, fields, dr, format);
+                rc = RenderTableRow(font, hdrTableFont, rcPage, rc, fields, fields_header, dr, format);
             }
 
             //spacing
@@ -1290,7 +1298,7 @@ namespace LB124_LB134_Com
         /// width to find the row height. Then it breaks the page if needed. Then it fills, frames
         /// and writes each cell, right-aligned and vertically centred.
         /// </summary>
-        private RectangleF RenderTableRow(Font font, Font hdrFont, RectangleF rcPage, RectangleF rc, string[] fields, DataRow dr, string p_szFormat)
+        private RectangleF RenderTableRow(Font font, Font hdrFont, RectangleF rcPage, RectangleF rc, string[] fields, string[] fields_header, DataRow dr, string p_szFormat)
         {
             //divide the width so it fits within the parent
             RectangleF rcw = rc;
@@ -1359,10 +1367,9 @@ namespace LB124_LB134_Com
                 }
                 if (szFormatBackup != "testsourcepart2" || count != 1)
                 {
-                // DataRow ToString gives text in the current culture, but it is parsed and
-                // formatted with the UI culture. Values round-trip only while both cultures use
-                // the same decimal separator.
-                double val2 = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentUICulture);
+                // DataRow ToString gives text in the current culture, so it is parsed with it and
+                // formatted with the UI culture.
+                double val2 = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentCulture);
                 szValue = val2.ToString(p_szFormat, Thread.CurrentThread.CurrentUICulture);
                 }                
 
@@ -1379,11 +1386,12 @@ namespace LB124_LB134_Com
 
             rcw.Inflate(4, 0);
 
-            //page break/new page
+            //page break/new page: the table's headers again, below the banner
             if (rcw.Bottom > rcPage.Bottom)
             {
                 c1PdfDocument_report.NewPage();
-                rc = RenderTableHeader(hdrFont, rcPage, fields);
+                rc.Y = rcPage.Y + 120;
+                rc = RenderTableHeader(hdrFont, rc, fields_header);
                 rcw.Y = rc.Y;
             }
 
@@ -1463,7 +1471,7 @@ namespace LB124_LB134_Com
                     // different text from what is drawn.
                     if (szFormatBackup != "testsourcepart2" || count != 1)
                         {
-                            double val2 = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentUICulture);
+                            double val2 = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentCulture);
                     szValue = val2.ToString(p_szFormat, Thread.CurrentThread.CurrentUICulture);
                     }
                 }

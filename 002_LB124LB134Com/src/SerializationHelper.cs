@@ -49,9 +49,8 @@ namespace LB124_LB134_Com
                     FileStream streamFile = null;
                     try
                     {
-                        // This opens the existing file for writing after the user agreed to
-                        // replace it.
-                        streamFile = new FileStream(fileName, FileMode.OpenOrCreate, FileAccess.ReadWrite, FileShare.ReadWrite);
+                        // This replaces the existing file, emptied first, after the user agreed.
+                        streamFile = new FileStream(fileName, FileMode.Create, FileAccess.ReadWrite, FileShare.ReadWrite);
                         serializer.Serialize(streamFile, p_oInstPara);
                         Console.WriteLine("Objekt serialisiert!");
                         streamFile.Close();

@@ -214,7 +214,8 @@ namespace LB124_LB134_Com
             if (listView_test_source_nuclides.SelectedIndices.Count > 0)
             {
                 int nDummy = listView_test_source_nuclides.SelectedIndices[0];
-                if (nDummy >= 0)
+                // The placeholder "new" row (the last one) is not deleted.
+                if (nDummy >= 0 && nDummy < listView_test_source_nuclides.Items.Count - 1)
                 {
                     // Removes the same index from the view and from all five lists so they stay
                     // aligned; saveNuclideList then writes everything except the placeholder.
@@ -303,7 +304,7 @@ namespace LB124_LB134_Com
         /// <summary>
         /// Rebuilds all five ini lists from the ArrayLists, each entry followed by ';'. The loop
         /// stops before the last element because that one is the placeholder and must not be
-        /// persisted.
+        /// persisted. The raw lists that the selection and the "new" entry use follow them.
         /// </summary>
         private void saveNuclideList()
         {
@@ -327,6 +328,11 @@ namespace LB124_LB134_Com
             iniFile.SetIniValue("calib_factors", "calib_factors", sCalFactors);
             iniFile.SetIniValue("half_life", "half_life_units", sHalfLifeUnits);
             iniFile.Flush();
+            m_szNuclidesList = sNuclides;
+            m_szRadiationModeList = sRadiationModes;
+            m_szHalfLifeList = sHalfLife;
+            m_szCalFactorList = sCalFactors;
+            m_szHalfLifeUnitsList = sHalfLifeUnits;
         }
 
         protected override void Dispose(bool disposing)

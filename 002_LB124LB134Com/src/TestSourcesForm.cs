@@ -80,9 +80,11 @@ namespace LB124_LB134_Com {
                 }
                 catch (Exception ex)
                 {
-                    // A file that cannot be read is only logged, and the form keeps the table held
-                    // by TestSources.
+                    // A file that cannot be read is shown, and the form keeps the table held by
+                    // TestSources; Save stays off so that the file is not overwritten.
                     Console.WriteLine(ex.Message);
+                    MessageBox.Show(ex.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
+                    button_test_sources_save.Enabled = false;
                 }
             }
 
@@ -259,6 +261,8 @@ namespace LB124_LB134_Com {
             if (e.ColumnIndex == 1 && e.RowIndex != -1)
             {
                 string nuclide_value = (string)dataGridView_test_sources.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
+                // The grid row's own table row: rows marked deleted stay in the table but not in the grid.
+                DataRow oRow = ((DataRowView)dataGridView_test_sources.Rows[e.RowIndex].DataBoundItem).Row;
                 // If no nuclide matches, index_nuclide stays 0 and the row takes the values of the
                 // first nuclide.
                 int index_nuclide = 0;
@@ -271,14 +275,14 @@ namespace LB124_LB134_Com {
                     }
                 }
 
-                m_oTestSources.Table_test_sources.Rows[e.RowIndex]["half_life"] = this.half_life[index_nuclide];
+                oRow["half_life"] = this.half_life[index_nuclide];
                 // half_life_units holds an index into units_half_life: 0 selects the first unit,
                 // "years" in the default ini.
-                m_oTestSources.Table_test_sources.Rows[e.RowIndex]["unit_half_life"] = this.units_half_life[half_life_units[index_nuclide]];
-                m_oTestSources.Table_test_sources.Rows[e.RowIndex]["cal_factor"] = this.cal_factor[index_nuclide];
+                oRow["unit_half_life"] = this.units_half_life[half_life_units[index_nuclide]];
+                oRow["cal_factor"] = this.cal_factor[index_nuclide];
                 // radiation_modes holds an index into m_szRadiationModes, so it must be 0 to 3;
                 // the default value 2 selects "Gamma".
-                m_oTestSources.Table_test_sources.Rows[e.RowIndex]["radiation_mode"] = m_szRadiationModes[radiation_modes[index_nuclide]];
+                oRow["radiation_mode"] = m_szRadiationModes[radiation_modes[index_nuclide]];
                 dataGridView_test_sources.Refresh();
             }
             else if (e.ColumnIndex == 5 && e.RowIndex != -1)
@@ -286,10 +290,11 @@ namespace LB124_LB134_Com {
                 // unit_calfac is made writable only for this assignment and read-only again
                 // afterwards, so the derived unit cannot be edited directly. Example:
                 // test_source_unit "Bq" gives "Bq/" followed by Resources.str_unit_cps.
+                DataRow oRow = ((DataRowView)dataGridView_test_sources.Rows[e.RowIndex].DataBoundItem).Row;
                 m_oTestSources.Table_test_sources.Columns["unit_calfac"].ReadOnly = false;
-                m_oTestSources.Table_test_sources.Rows[e.RowIndex]["unit_calfac"] =
-                    m_oTestSources.Table_test_sources.Rows[e.RowIndex]["test_source_unit"];
-                m_oTestSources.Table_test_sources.Rows[e.RowIndex]["unit_calfac"] +=
+                oRow["unit_calfac"] =
+                    oRow["test_source_unit"];
+                oRow["unit_calfac"] +=
                     "/" + Resources.str_unit_cps;
                 m_oTestSources.Table_test_sources.Columns["unit_calfac"].ReadOnly = true;
                 dataGridView_test_sources.Refresh();
@@ -371,9 +376,8 @@ namespace LB124_LB134_Com {
         {
             if (e.KeyCode == Keys.Delete && dataGridView_test_sources.CurrentRow != null) // delete row
             {
-                // The grid row index is used as the table row index, which holds only while the
-                // rows are unsorted. Sorting is disabled at load time for this reason.
-                m_oTestSources.Table_test_sources.Rows.RemoveAt(dataGridView_test_sources.Rows.IndexOf(dataGridView_test_sources.CurrentRow));
+                // The row is marked deleted, so Undo (RejectChanges) can bring it back.
+                ((DataRowView)dataGridView_test_sources.CurrentRow.DataBoundItem).Row.Delete();
             }
         }
 

@@ -210,10 +210,24 @@ namespace LB124_LB134_Com
         /// </returns>
         public static bool CompareByValue(Object Left, Object Right)
         {
-            // Both arguments must be non-null, and Right must have the same type as Left, because
-            // Left's members are read from Right by reflection. Only public properties and fields
-            // are compared.
+            // Right must have the same type as Left, because Left's members are read from Right
+            // by reflection. Only public properties and fields are compared; a null member equals
+            // only null, and lists are compared item by item.
             bool bResult = true;
+
+            if (Left == null || Right == null)
+                return Left == Right;
+            if (Left is System.Collections.IList)
+            {
+                System.Collections.IList alLeft = (System.Collections.IList)Left, alRight = (System.Collections.IList)Right;
+                if (alLeft.Count != alRight.Count)
+                    return false;
+                for (int i = 0; i < alLeft.Count; i++)
+                    if (!Equals(alLeft[i], alRight[i]) &&
+                        !(alLeft[i] != null && alLeft[i].GetType().BaseType == typeof(Object) && Utilities.CompareByValue(alLeft[i], alRight[i])))
+                        return false;
+                return true;
+            }
 
             Type oItemType;
             Object oLeftItem, oRightItem;
@@ -385,10 +399,9 @@ namespace LB124_LB134_Com
             string lszValue = p_szValue.Substring(0, nIndexOfE);
 			double lfValue = double.Parse(lszValue, new CultureInfo("en-GB"));
 
-            // Exactly three characters after 'E' are taken as a signed exponent; a shorter tail
-            // throws. For example, "2.5E-12" gives mantissa 2.5 and exponent "-12", so 2.5 *
-            // 10^-12.
-            lszValue = p_szValue.Substring(nIndexOfE + 1, 3);
+            // Everything after 'E' is the signed exponent. For example, "2.5E-12" gives mantissa
+            // 2.5 and exponent "-12", so 2.5 * 10^-12, and "1.23E+003" gives 1230.
+            lszValue = p_szValue.Substring(nIndexOfE + 1);
             double lfExp = int.Parse(lszValue, Thread.CurrentThread.CurrentUICulture);
 
             return lfValue * Math.Pow(10.0, lfExp);
