@@ -285,8 +285,9 @@ namespace LB124_LB134_Com
             {
                 serialPortInstrumentWrite(p_szString);
             }
-            catch (COMException)
+            catch (Exception)
             {
+                m_bRetrievingDataInstrument = false;
                 MessageBox.Show(Resources.str_comm_inst_not_send_data,
                     Resources.str_comm_inst_data_send_error, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                 return false;

@@ -430,12 +430,13 @@ namespace LB124_LB134_Com
                 if (frmSplash != null)
                 {
                     frmSplash.metroProgressBar_splash_loading.PerformStep();
-                    // The percentage uses NoNuclides − 1 as denominator, so the last step (i =
-                    // NoNuclides − 1) reads 100 %. Example: 5 nuclides show 0, 25, 50, 75, 100.
-                    frmSplash.metroLabel_per_cent.Text = ((double)i / ((double)(m_oInstPara.DetectorsArray[treeView_detector_parameters.SelectedNode.Index].NoNuclides - 1)) * 100).ToString("f0") + " %";
+                    // The percentage uses NoNuclides − 1 (at least 1) as denominator, so the last
+                    // step (i = NoNuclides − 1) reads 100 %. Example: 5 nuclides show 0, 25, 50,
+                    // 75, 100.
+                    frmSplash.metroLabel_per_cent.Text = ((double)i / ((double)Math.Max(1, m_oInstPara.DetectorsArray[treeView_detector_parameters.SelectedNode.Index].NoNuclides - 1)) * 100).ToString("f0") + " %";
                 }
                 metroProgressBar_detector_para.PerformStep();
-                label_per_cent.Text = ((double)i / ((double)(m_oInstPara.DetectorsArray[treeView_detector_parameters.SelectedNode.Index].NoNuclides - 1)) * 100).ToString("f0") + " %";
+                label_per_cent.Text = ((double)i / ((double)Math.Max(1, m_oInstPara.DetectorsArray[treeView_detector_parameters.SelectedNode.Index].NoNuclides - 1)) * 100).ToString("f0") + " %";
 
                 // On a failed read the loop stops. Lists then hold only the nuclides read so far,
                 // and the steps after the loop still run.
@@ -533,7 +534,11 @@ namespace LB124_LB134_Com
             }
 
             // Each loop translates a device nuclide index into a combo position. If no entry
-            // matches, the stored position keeps its previous value.
+            // matches, the first entry is taken.
+            m_nSaveSampleNuclideIndexAlpha = 0;
+            m_nSaveSampleNuclideIndexBeta = 0;
+            m_nSaveReleaseNuclideIndexAlpha = 0;
+            m_nSaveReleaseNuclideIndexBeta = 0;
             for (int i = 0; i < metroComboBox_sample_act_selected_nuclide_alpha.Items.Count; i++)
             {
                 if (m_oInstPara.DetectorsArray[treeView_detector_parameters.SelectedNode.Index].SelectedNuclideAlpha

@@ -823,7 +823,7 @@ namespace LB124_LB134_Com
             this.metroComboBox_sample_act_meas_mode.Items.AddRange(new object[] {
             "Ratemeter",
             "Counter / Timer",
-            "Su"});
+            "Search"});
             this.metroComboBox_sample_act_meas_mode.Location = new System.Drawing.Point(300, 86);
             this.metroComboBox_sample_act_meas_mode.Name = "metroComboBox_sample_act_meas_mode";
             this.metroComboBox_sample_act_meas_mode.Size = new System.Drawing.Size(128, 29);

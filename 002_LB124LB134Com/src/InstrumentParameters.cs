@@ -1245,11 +1245,11 @@ namespace LB124_LB134_Com
             CommPorts oCommPort = new CommPorts();
             
 
-            // If the open fails, the port is closed and the two attempts below still run on the
-            // closed port.
+            // If the open fails, the port is closed and nothing is sent.
             if (!oCommPort.OpenCommPortInstrument())
             {
                 oCommPort.CloseCommPortInstrument();                
+                return;
             }
             // 2 attempts
             try

@@ -1255,6 +1255,9 @@ namespace LB124_LB134_Com
             //spacing
             rc.Y = rc.Bottom + 12;
 
+            hdrFont.Dispose();
+            hdrTableFont.Dispose();
+            font.Dispose();
             return rc;
         }
 
@@ -1289,6 +1292,7 @@ namespace LB124_LB134_Com
                 rcw.Inflate(4, 0);
                 rcw.Offset(rcw.Width, 0);
             }
+            pen.Dispose();
             rc.Offset(0, rcw.Height);
             return rc;
         }
@@ -1347,10 +1351,9 @@ namespace LB124_LB134_Com
                 {
                     if (count == 0)
                     {
-                        // Drops the last nine characters of the date's text, as produced by the
-                        // current culture. A text shorter than nine characters makes Remove throw,
-                        // and the catch then keeps the full text.
-                        szValue = szValue.Remove(szValue.Length - 9);
+                        // Only the date part of the manufacture date is printed, in the current
+                        // culture's short date form.
+                        szValue = ((DateTime)dr[val]).ToShortDateString();
                     }
                     else if(count == 1)
                     {
@@ -1453,7 +1456,7 @@ namespace LB124_LB134_Com
                         {
                             // Must match the trim in the measuring loop, so the drawn text is the
                             // text whose height was measured.
-                            szValue = szValue.Remove(szValue.Length - 9);
+                            szValue = ((DateTime)dr[val]).ToShortDateString();
                         }
                         else if (count == 1)
                         {

@@ -39,6 +39,7 @@ namespace LB124_LB134_Com
             }
             catch (Exception e)
             {
+                streamJob?.Close();
                 string str_replace = LB124_LB134_Com.Properties.Resources.str_replace;
                 // The exception text plus the replace prompt is shown, and only Yes writes the
                 // file again.
@@ -62,9 +63,10 @@ namespace LB124_LB134_Com
                     }
                     catch (Exception e1)
                     {
-                        // Failures on the second attempt go only to the console, and the method
-                        // returns normally either way.
+                        // Failures on the second attempt are shown to the user.
+                        streamFile?.Close();
                         Console.WriteLine("Failed to Serialize. Reason: " + e1.Message);
+                        MessageBox.Show(e1.Message, Application.ProductName, MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     }
                 }
 

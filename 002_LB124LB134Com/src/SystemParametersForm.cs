@@ -131,7 +131,8 @@ namespace LB124_LB134_Com
         /// <param name="e"></param>
         private void metroToggle_system_new_charge_mode_CheckedChanged(object sender, EventArgs e)
         {
-            if (metroToggle_system_new_charge_mode.Checked)
+            // A battery (cell type 0) has no charge time, whatever the charge mode.
+            if (metroToggle_system_new_charge_mode.Checked && metroComboBox_system_new_cell_type.SelectedIndex != 0)
             {
                 label_system_charge_time.Enabled = true;
                 numericUpDown_system_new_charge_time.Enabled = true;
