@@ -38,26 +38,22 @@ namespace ISO11929Windows
 
             // Each zero check throws before any arithmetic. The order only decides which message
             // is reported when several inputs are zero. Negative values are not checked.
-            bool bResult = (p_dNormalisationFactor != 0.0);
-            if (!bResult)
+            if (p_dNormalisationFactor == 0.0)
             {
                 throw new System.ArgumentException("Normalisation Factor should not be 0.0!");
             }
 
-            bResult = (p_dCalibFactorAlpha != 0.0);
-            if (!bResult)
+            if (p_dCalibFactorAlpha == 0.0)
             {
                 throw new System.ArgumentException("Calibration Factor Alpha should not be 0.0!");
             }
 
-            bResult = (p_dElapsedMeasTime != 0.0);
-            if (!bResult)
+            if (p_dElapsedMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Elapsed Meas Time should not be 0.0!");
             }
 
-            bResult = (p_dBkgMeasTime != 0.0);
-            if (!bResult)
+            if (p_dBkgMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Bkg Meas Time should not be 0.0!");
             }
@@ -109,36 +105,31 @@ namespace ISO11929Windows
             double p_dNormalisationFactor, double p_dUncNormalisationFactorPercent, double p_dSpilloverFactor,
             double p_dUncSpilloverFactorPercent, double p_dDeltaScint)
         {
-            double dUncertaintyAbsBeta, valdv;
+            double dUncertaintyAbsBeta, dSpilloverUncertainty;
 
-            bool bResult = (p_dNormalisationFactor != 0.0);
-            if (!bResult)
+            if (p_dNormalisationFactor == 0.0)
             {
                 throw new System.ArgumentException("Normalisation Factor should not be 0.0!");
             }
 
-            bResult = (p_dCalibFactorBeta != 0.0);
-            if (!bResult)
+            if (p_dCalibFactorBeta == 0.0)
             {
                 throw new System.ArgumentException("Calibration Factor Beta should not be 0.0!");
             }
 
             // DeltaScint is squared in the formula, so its sign does not affect the result. Only
             // zero is rejected.
-            bResult = (p_dDeltaScint != 0.0);
-            if (!bResult)
+            if (p_dDeltaScint == 0.0)
             {
                 throw new System.ArgumentException("Delta Scint Factor should not be 0.0!");
             }
 
-            bResult = (p_dElapsedMeasTime != 0.0);
-            if (!bResult)
+            if (p_dElapsedMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Elapsed Meas Time should not be 0.0!");
             }
 
-            bResult = (p_dBkgMeasTime != 0.0);
-            if (!bResult)
+            if (p_dBkgMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Bkg Meas Time should not be 0.0!");
             }
@@ -146,7 +137,7 @@ namespace ISO11929Windows
             // Spillover uncertainty in percent, squared as a fraction, times the square of the
             // alpha net rate (gross - background). For example, 10% and a difference of 8 give
             // 0.01·64 = 0.64.
-            valdv = p_dUncSpilloverFactorPercent / 100.0 * p_dUncSpilloverFactorPercent / 100.0 * (p_dGrossRateAlpha - p_dBkgRateAlpha) * (p_dGrossRateAlpha - p_dBkgRateAlpha);
+            dSpilloverUncertainty = p_dUncSpilloverFactorPercent / 100.0 * p_dUncSpilloverFactorPercent / 100.0 * (p_dGrossRateAlpha - p_dBkgRateAlpha) * (p_dGrossRateAlpha - p_dBkgRateAlpha);
 
             dUncertaintyAbsBeta = Math.Sqrt(
                                 p_dNormalisationFactor * p_dNormalisationFactor *
@@ -166,7 +157,7 @@ namespace ISO11929Windows
                                   (p_dBkgRateAlpha / p_dBkgMeasTime)
                                  )
                                  +
-                                 valdv
+                                 dSpilloverUncertainty
                                 )
                                 +
                                 p_dCountingRateBeta * p_dCountingRateBeta *
@@ -184,8 +175,8 @@ namespace ISO11929Windows
         /// Calculates relative measurement uncertainty.
         /// </summary>
         /// <param name="p_dCountingRate">Counting rate (alpha or beta)</param>
-        /// <param name="p_dUncertaintyAbs">Absolute measurement uncewrtainty (alpha or beta)</param>
-        /// <returns>Relative measurement uncewrtainty (%)</returns>
+        /// <param name="p_dUncertaintyAbs">Absolute measurement uncertainty (alpha or beta)</param>
+        /// <returns>Relative measurement uncertainty (%)</returns>
         public double UncertaintyRelative(double p_dCountingRate, double p_dUncertaintyAbs)
         {
             // A zero counting rate reports 100% instead of dividing by zero. Negative rates give a
@@ -213,46 +204,42 @@ namespace ISO11929Windows
             double p_dBkgMeasTime, double p_dCalibFactorAlpha, double p_dUncCalibFactorPercentAlpha,
             double p_dNormalisationFactor, double p_dUncNormalisationFactorPercent)
         {
-            double dDetectLimitAlpha, valdom, valda;
+            double dDetectLimitAlpha, dInverseTimes, dLimitRate;
 
-            bool bResult = (p_dNormalisationFactor != 0.0);
-            if (!bResult)
+            if (p_dNormalisationFactor == 0.0)
             {
                 throw new System.ArgumentException("Normalisation Factor should not be 0.0!");
             }
 
-            bResult = (p_dCalibFactorAlpha != 0.0);
-            if (!bResult)
+            if (p_dCalibFactorAlpha == 0.0)
             {
                 throw new System.ArgumentException("Calibration Factor Alpha should not be 0.0!");
             }
 
-            bResult = (p_dElapsedMeasTime != 0.0);
-            if (!bResult)
+            if (p_dElapsedMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Elapsed Meas Time should not be 0.0!");
             }
 
-            bResult = (p_dBkgMeasTime != 0.0);
-            if (!bResult)
+            if (p_dBkgMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Bkg Meas Time should not be 0.0!");
             }
 
             // Sum of inverse times, so both the background time and the gross measurement time add
             // to the variance. For example, t0 = 1000 and tg = 100 give 0.011.
-            valdom = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
+            dInverseTimes = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
 
             // The first term is 3.3·sqrt(background rate·(1/t0 + 1/tg)) and the second is
             // 1.65²/tg. For example, a rate of 2, t0 = 1000 and tg = 100 give 3.3·sqrt(0.022) +
             // 0.027225 ≈ 0.517.
-            valda = 3.3 * Math.Sqrt(p_dBkgRateAlpha * valdom) + 2.7225 / p_dElapsedMeasTime;
+            dLimitRate = 3.3 * Math.Sqrt(p_dBkgRateAlpha * dInverseTimes) + 2.7225 / p_dElapsedMeasTime;
 
             // The denominator is 1 - 1.65²·(u_rel,cal² + u_rel,norm²); 2.7225 is 1.65² and 3.3 is
             // 2·1.65. For example, 10% and 5% give 1 - 2.7225·0.0125 ≈ 0.966. If the sum of
             // squares reaches 1/2.7225 ≈ 0.367, meaning a combined relative uncertainty of about
             // 60.6%, the denominator is zero or negative.
-            dDetectLimitAlpha = (p_dNormalisationFactor * p_dCalibFactorAlpha * valda) / 
+            dDetectLimitAlpha = (p_dNormalisationFactor * p_dCalibFactorAlpha * dLimitRate) / 
                                 (1.0 - 2.7225 * ((p_dUncCalibFactorPercentAlpha / 100.0 * p_dUncCalibFactorPercentAlpha / 100.0)
                                 + 
                                 (p_dUncNormalisationFactorPercent / 100.0 * p_dUncNormalisationFactorPercent / 100.0)));
@@ -282,53 +269,48 @@ namespace ISO11929Windows
             double p_dNormalisationFactor, double p_dUncNormalisationFactorPercent, double p_dSpilloverFactor,
             double p_dUncSpilloverFactorPercent, double p_dDeltaScint)
         {
-            double dDetectLimitBeta, valalt, lcho, dhalf, valdv;
+            double dDetectLimitBeta, dInverseTimes, dSpilloverNetRate, dSpilloverVariance, dSpilloverUncertainty;
 
-            bool bResult = (p_dNormalisationFactor != 0.0);
-            if (!bResult)
+            if (p_dNormalisationFactor == 0.0)
             {
                 throw new System.ArgumentException("Normalisation Factor should not be 0.0!");
             }
 
-            bResult = (p_dCalibFactorBeta != 0.0);
-            if (!bResult)
+            if (p_dCalibFactorBeta == 0.0)
             {
                 throw new System.ArgumentException("Calibration Factor Beta should not be 0.0!");
             }
 
-            bResult = (p_dDeltaScint != 0.0);
-            if (!bResult)
+            if (p_dDeltaScint == 0.0)
             {
                 throw new System.ArgumentException("Delta Scint Factor should not be 0.0!");
             }
 
-            bResult = (p_dElapsedMeasTime != 0.0);
-            if (!bResult)
+            if (p_dElapsedMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Elapsed Meas Time should not be 0.0!");
             }
 
-            bResult = (p_dBkgMeasTime != 0.0);
-            if (!bResult)
+            if (p_dBkgMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Bkg Meas Time should not be 0.0!");
             }
 
-            valalt = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
-            // lcho is the spillover percentage, as a fraction, times the net alpha rate. Unlike
-            // dhalf and valdv, it enters the root unsquared, so it can be negative.
-            lcho = (p_dSpilloverFactor / 100.0) * ((p_dGrossRateAlpha / p_dElapsedMeasTime) - (p_dBkgRateAlpha / p_dBkgMeasTime));
+            dInverseTimes = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
+            // The spillover percentage, as a fraction, times the net alpha rate. Unlike the two
+            // spillover terms below, it enters the root unsquared, so it can be negative.
+            dSpilloverNetRate = (p_dSpilloverFactor / 100.0) * ((p_dGrossRateAlpha / p_dElapsedMeasTime) - (p_dBkgRateAlpha / p_dBkgMeasTime));
             // Spillover is given in percent and is squared as a fraction, then multiplied by the
             // variance of the alpha net rate (gross/tg + background/t0).
-            dhalf = p_dSpilloverFactor / 100.0 * p_dSpilloverFactor / 100.0 * ((p_dGrossRateAlpha / p_dElapsedMeasTime) + (p_dBkgRateAlpha / p_dBkgMeasTime));
+            dSpilloverVariance = p_dSpilloverFactor / 100.0 * p_dSpilloverFactor / 100.0 * ((p_dGrossRateAlpha / p_dElapsedMeasTime) + (p_dBkgRateAlpha / p_dBkgMeasTime));
             // Uses the raw difference of gross and background alpha rates, with no division by
             // time. Squaring it makes the term independent of sign.
-            valdv = p_dUncSpilloverFactorPercent / 100.0 * p_dUncSpilloverFactorPercent / 100.0 * (p_dGrossRateAlpha - p_dBkgRateAlpha) * (p_dGrossRateAlpha - p_dBkgRateAlpha);
+            dSpilloverUncertainty = p_dUncSpilloverFactorPercent / 100.0 * p_dUncSpilloverFactorPercent / 100.0 * (p_dGrossRateAlpha - p_dBkgRateAlpha) * (p_dGrossRateAlpha - p_dBkgRateAlpha);
 
             // Same shape as the alpha detection limit. The background term is scaled by
             // DeltaScint², the spillover terms are added under the root, and the 1.65²/tg term is
             // also scaled by DeltaScint².
-            dDetectLimitBeta = (p_dNormalisationFactor * p_dCalibFactorBeta * (3.3 * Math.Sqrt(p_dBkgRateBeta * p_dDeltaScint * p_dDeltaScint * valalt + dhalf + lcho + valdv) + 2.7225 * p_dDeltaScint * p_dDeltaScint / p_dElapsedMeasTime)) / (1.0 - 2.7225 * (p_dUncCalibFactorPercentBeta / 100.0 * p_dUncCalibFactorPercentBeta / 100.0 + p_dUncNormalisationFactorPercent / 100.0 * p_dUncNormalisationFactorPercent / 100.0));
+            dDetectLimitBeta = (p_dNormalisationFactor * p_dCalibFactorBeta * (3.3 * Math.Sqrt(p_dBkgRateBeta * p_dDeltaScint * p_dDeltaScint * dInverseTimes + dSpilloverVariance + dSpilloverNetRate + dSpilloverUncertainty) + 2.7225 * p_dDeltaScint * p_dDeltaScint / p_dElapsedMeasTime)) / (1.0 - 2.7225 * (p_dUncCalibFactorPercentBeta / 100.0 * p_dUncCalibFactorPercentBeta / 100.0 + p_dUncNormalisationFactorPercent / 100.0 * p_dUncNormalisationFactorPercent / 100.0));
 
             return dDetectLimitBeta;
         }
@@ -345,37 +327,33 @@ namespace ISO11929Windows
         public double DecisionThresholdAlpha(double p_dElapsedMeasTime, double p_dBkgRateAlpha,
             double p_dBkgMeasTime, double p_dCalibFactorAlpha, double p_dNormalisationFactor)
         {
-            double dDecThAlpha, valdom, valda;
+            double dDecThAlpha, dInverseTimes;
 
-            bool bResult = (p_dNormalisationFactor != 0.0);
-            if (!bResult)
+            if (p_dNormalisationFactor == 0.0)
             {
                 throw new System.ArgumentException("Normalisation Factor should not be 0.0!");
             }
 
-            bResult = (p_dCalibFactorAlpha != 0.0);
-            if (!bResult)
+            if (p_dCalibFactorAlpha == 0.0)
             {
                 throw new System.ArgumentException("Calibration Factor Alpha should not be 0.0!");
             }
 
-            bResult = (p_dElapsedMeasTime != 0.0);
-            if (!bResult)
+            if (p_dElapsedMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Elapsed Meas Time should not be 0.0!");
             }
 
-            bResult = (p_dBkgMeasTime != 0.0);
-            if (!bResult)
+            if (p_dBkgMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Bkg Meas Time should not be 0.0!");
             }
 
-            valdom = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
+            dInverseTimes = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
 
             // Decision threshold is N·C·1.65·sqrt(background rate·(1/t0 + 1/tg)). For example, N =
             // C = 1, a rate of 2, t0 = 1000 and tg = 100 give 1.65·sqrt(0.022) ≈ 0.245.
-            dDecThAlpha = p_dNormalisationFactor * p_dCalibFactorAlpha * 1.65 * Math.Sqrt(p_dBkgRateAlpha * valdom);
+            dDecThAlpha = p_dNormalisationFactor * p_dCalibFactorAlpha * 1.65 * Math.Sqrt(p_dBkgRateAlpha * dInverseTimes);
 
             return dDecThAlpha;
         }
@@ -400,47 +378,42 @@ namespace ISO11929Windows
             double p_dNormalisationFactor, double p_dSpilloverFactor, 
             double p_dUncSpilloverFactorPercent, double p_dDeltaScint)
         {
-            double dDecThBeta, valalt, lcho, dhalf, valdv;
+            double dDecThBeta, dInverseTimes, dSpilloverNetRate, dSpilloverVariance, dSpilloverUncertainty;
 
-            bool bResult = (p_dNormalisationFactor != 0.0);
-            if (!bResult)
+            if (p_dNormalisationFactor == 0.0)
             {
                 throw new System.ArgumentException("Normalisation Factor should not be 0.0!");
             }
 
-            bResult = (p_dCalibFactorBeta != 0.0);
-            if (!bResult)
+            if (p_dCalibFactorBeta == 0.0)
             {
                 throw new System.ArgumentException("Calibration Factor Beta should not be 0.0!");
             }
 
-            bResult = (p_dDeltaScint != 0.0);
-            if (!bResult)
+            if (p_dDeltaScint == 0.0)
             {
                 throw new System.ArgumentException("Delta Scint Factor should not be 0.0!");
             }
 
-            bResult = (p_dElapsedMeasTime != 0.0);
-            if (!bResult)
+            if (p_dElapsedMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Elapsed Meas Time should not be 0.0!");
             }
 
-            bResult = (p_dBkgMeasTime != 0.0);
-            if (!bResult)
+            if (p_dBkgMeasTime == 0.0)
             {
                 throw new System.ArgumentException("Bkg Meas Time should not be 0.0!");
             }
 
-            valalt = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
-            lcho = (p_dSpilloverFactor / 100.0) * ((p_dGrossRateAlpha / p_dElapsedMeasTime) - (p_dBkgRateAlpha / p_dBkgMeasTime));
-            dhalf = p_dSpilloverFactor / 100.0 * p_dSpilloverFactor / 100.0 * ((p_dGrossRateAlpha / p_dElapsedMeasTime) + (p_dBkgRateAlpha / p_dBkgMeasTime));
-            valdv = p_dUncSpilloverFactorPercent / 100.0 * p_dUncSpilloverFactorPercent / 100.0 * (p_dGrossRateAlpha - p_dBkgRateAlpha) * (p_dGrossRateAlpha - p_dBkgRateAlpha);
+            dInverseTimes = (1.0 / p_dBkgMeasTime) + (1.0 / p_dElapsedMeasTime);
+            dSpilloverNetRate = (p_dSpilloverFactor / 100.0) * ((p_dGrossRateAlpha / p_dElapsedMeasTime) - (p_dBkgRateAlpha / p_dBkgMeasTime));
+            dSpilloverVariance = p_dSpilloverFactor / 100.0 * p_dSpilloverFactor / 100.0 * ((p_dGrossRateAlpha / p_dElapsedMeasTime) + (p_dBkgRateAlpha / p_dBkgMeasTime));
+            dSpilloverUncertainty = p_dUncSpilloverFactorPercent / 100.0 * p_dUncSpilloverFactorPercent / 100.0 * (p_dGrossRateAlpha - p_dBkgRateAlpha) * (p_dGrossRateAlpha - p_dBkgRateAlpha);
 
             // Uses the same root as the beta detection limit, without the 1.65²/tg term and
             // without the uncertainty-correction denominator.
             dDecThBeta = p_dNormalisationFactor * p_dCalibFactorBeta * 1.65 *
-                Math.Sqrt(p_dBkgRateBeta * p_dDeltaScint * p_dDeltaScint * valalt + dhalf + lcho + valdv);
+                Math.Sqrt(p_dBkgRateBeta * p_dDeltaScint * p_dDeltaScint * dInverseTimes + dSpilloverVariance + dSpilloverNetRate + dSpilloverUncertainty);
 
             return dDecThBeta;
         }
@@ -472,73 +445,66 @@ namespace ISO11929Windows
         /// Calculates best estimator
         /// </summary>
         /// <param name="p_dCountingRate">Counting rate</param>
-        /// <param name="p_dUncertaintyAbs">Absolute measurement uncewrtainty</param>
+        /// <param name="p_dUncertaintyAbs">Absolute measurement uncertainty</param>
         /// <returns>Best estimator</returns>
         public double BestEstimator(double p_dCountingRate, double p_dUncertaintyAbs)
         {
-            double dLim, dCorr, betaS;
+            double dCorr;
 
-            // Zero uncertainty is rejected here, so the later division dLim / betaS always has a
-            // nonzero divisor.
-            bool bResult = (p_dUncertaintyAbs != 0.0);
-            if (!bResult)
+            // Zero uncertainty is rejected here, so the later division of the rate by the
+            // uncertainty always has a nonzero divisor.
+            if (p_dUncertaintyAbs == 0.0)
             {
                 throw new System.ArgumentException("Uncertainty Abs should not be 0.0!");
             }
 
-            dLim = p_dCountingRate;
-            betaS = p_dUncertaintyAbs;
-		    // dLim / betaS is used as the argument when betaS is nonzero, so the correction
-		    // depends on the ratio of the rate to its uncertainty.
-		    if (betaS == 0)
-			    dCorr = poly_confidence(dLim);
+		    // The rate divided by the uncertainty is used as the argument when the uncertainty is
+		    // nonzero, so the correction depends on the ratio of the rate to its uncertainty.
+		    if (p_dUncertaintyAbs == 0)
+			    dCorr = poly_confidence(p_dCountingRate);
 		    else
-			    dCorr = poly_confidence(dLim / betaS);
+			    dCorr = poly_confidence(p_dCountingRate / p_dUncertaintyAbs);
 
 		    // Best estimate is y + u·exp(-y²/(2u²)) / (dCorr·sqrt(2π)). The added term is always
 		    // positive, so the estimate never falls below the counting rate. For example, y = 0
 		    // and u = 1 give dCorr ≈ 0.5002 and a result of about 0.798.
-		    return dLim + betaS * Math.Exp(-(dLim * dLim) / (2.0 * betaS * betaS)) / (dCorr * Math.Sqrt(6.2831853));
+		    return p_dCountingRate + p_dUncertaintyAbs * Math.Exp(-(p_dCountingRate * p_dCountingRate) / (2.0 * p_dUncertaintyAbs * p_dUncertaintyAbs)) / (dCorr * Math.Sqrt(6.2831853));
 	    }
 
         /// <summary>
         /// Calculates best estimator uncertainty
         /// </summary>
         /// <param name="p_dCountingRate">Counting rate</param>
-        /// <param name="p_dUncertaintyAbs">Absolute measurement uncewrtainty</param>
+        /// <param name="p_dUncertaintyAbs">Absolute measurement uncertainty</param>
         /// <returns>Best estimator</returns>
         public double UncertaintyBestEstimator(double p_dCountingRate, double p_dUncertaintyAbs)
         {
-            double dLim = p_dCountingRate;
-	        double betaS = p_dUncertaintyAbs;	
-	        double gos = BestEstimator(dLim, betaS);
+	        double dBestEstimate = BestEstimator(p_dCountingRate, p_dUncertaintyAbs);
 
             // Takes the square root of u² - (estimate - y)·estimate. A negative radicand yields
             // NaN from Math.Sqrt rather than an exception. A zero uncertainty throws from
             // BestEstimator before this line is reached.
-            return Math.Sqrt(betaS * betaS - (gos - dLim) * gos);
+            return Math.Sqrt(p_dUncertaintyAbs * p_dUncertaintyAbs - (dBestEstimate - p_dCountingRate) * dBestEstimate);
         }
 
         /// <summary>
         /// Calculates lower confidence interval limit
         /// </summary>
         /// <param name="p_dCountingRate">Counting rate</param>
-        /// <param name="p_dUncertaintyAbs">Absolute measurement uncewrtainty</param>
+        /// <param name="p_dUncertaintyAbs">Absolute measurement uncertainty</param>
         /// <returns>Lower confidence interval limit</returns>
         public double LowerLimitConfidenceInterval(double p_dCountingRate, double p_dUncertaintyAbs)
         {
             double t = 0;
-            double dLim, dCorr, dRet, ui;
+            double dCorr, dRet;
             ushort i;
             
-            dLim = p_dCountingRate;
-	        ui = p_dUncertaintyAbs;
             // Same choice of argument for poly_confidence as in BestEstimator, but here a zero
             // uncertainty is not rejected.
-            if (ui == 0)
-                dCorr = poly_confidence(dLim);
+            if (p_dUncertaintyAbs == 0)
+                dCorr = poly_confidence(p_dCountingRate);
 	        else
-			    dCorr = poly_confidence(dLim / ui);
+			    dCorr = poly_confidence(p_dCountingRate / p_dUncertaintyAbs);
             // The lower limit solves for the t where the curve equals dCorr·(1 - 0.025), the
             // upper limit for 1 - dCorr·0.025 (ISO 11929: omega·(1 - gamma/2) and 1 - omega·gamma/2).
             double dCorrCheck = dCorr * (1 - 0.05 / 2);
@@ -553,9 +519,9 @@ namespace ISO11929Windows
                 t += Math.Sqrt(6.2831853) * Math.Exp(t * t / 2) * (dCorrCheck - poly_confidence(t));
                 
             }		
-	        // If ui is 0, the loop result is multiplied away and the counting rate is returned
-	        // unchanged.
-	        dRet = dLim - (t * ui);
+	        // If the uncertainty is 0, the loop result is multiplied away and the counting rate is
+	        // returned unchanged.
+	        dRet = p_dCountingRate - (t * p_dUncertaintyAbs);
 	        return dRet;
         }
 
@@ -563,39 +529,36 @@ namespace ISO11929Windows
         /// Calculates upper confidence interval limit
         /// </summary>
         /// <param name="p_dCountingRate">Counting rate</param>
-        /// <param name="p_dUncertaintyAbs">Absolute measurement uncewrtainty</param>
+        /// <param name="p_dUncertaintyAbs">Absolute measurement uncertainty</param>
         /// <returns>Upper confidence interval limit</returns>
         public double UpperLimitConfidenceInterval(double p_dCountingRate, double p_dUncertaintyAbs)
         {
             double t = 0;
-            double dLim, dCorr, dRet;
+            double dCorr, dRet;
             ushort i;
             
-            dLim = p_dCountingRate;
-            double ui = p_dUncertaintyAbs;
-
-            // With ui = 0 the raw counting rate is passed as the argument, and the interval limit
-            // collapses to the rate itself.
-            if (ui == 0)
+            // With a zero uncertainty the raw counting rate is passed as the argument, and the
+            // interval limit collapses to the rate itself.
+            if (p_dUncertaintyAbs == 0)
             {
-                dCorr = poly_confidence(dLim);
+                dCorr = poly_confidence(p_dCountingRate);
             }
 		    else
 		    {
-			    dCorr = poly_confidence(dLim / ui);
+			    dCorr = poly_confidence(p_dCountingRate / p_dUncertaintyAbs);
             }
             // Target probability is 1 - dCorr·0.025. For example, dCorr = 1 gives 0.975, which
             // puts t near 1.96 for a two-sided 95% interval.
-            double TARGET_CONF = 1 - dCorr * 0.05 / 2;
+            double dTargetConf = 1 - dCorr * 0.05 / 2;
 
             for (i = 0; i < 6; i++)
 		    {
 			    // Same six fixed Newton passes from t = 0, solving poly_confidence(t) =
-			    // TARGET_CONF.
-			    t += Math.Sqrt(6.2831853) * Math.Exp(t * t / 2) * (TARGET_CONF - poly_confidence(t));				
+			    // dTargetConf.
+			    t += Math.Sqrt(6.2831853) * Math.Exp(t * t / 2) * (dTargetConf - poly_confidence(t));				
 		    }
 
-	        dRet = dLim + t * ui;
+	        dRet = p_dCountingRate + t * p_dUncertaintyAbs;
 
 	        return dRet;
         }
