@@ -27,7 +27,7 @@ for i in $(seq 50); do [ -e "$run/COM1" ] && [ -e "$run/instrument" ] && break; 
 [ -w /dev ] && ln -sf "$(readlink -f "$run/COM1")" /dev/ttyUSB_LB134 || true
 mono "$root/stubs/instrument/bin/Debug/net48/InstrumentSimulator.exe" "$run/instrument" 2>"$run/simulator.log" & pids+=($!)
 
-bin="$root/002_LB124LB134Com/bin/Debug/net48"
+bin="$root/LB124_LB134_Com/bin/Debug/net48"
 cd "$run"
 export MONO_IOMAP=all LD_PRELOAD="$run/monitor_preload.so"
 if [ -n "$DISPLAY" ]; then
