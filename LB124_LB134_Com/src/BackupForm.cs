@@ -43,10 +43,10 @@ namespace LB124_LB134_Com
             m_anNoNuclides = new int[m_nNoUsedDetectors];
             for (int i = 0; i < m_nNoUsedDetectors; i++)
             {
-                int j = int.Parse(instrumentParameters.getNoNuclides(i));
+                int nNoNuclides = int.Parse(instrumentParameters.getNoNuclides(i));
                 // The running sum is the basis of the progress step and the bar maximum.
-                m_nSumNuclides += j;
-                m_anNoNuclides[i] = j;
+                m_nSumNuclides += nNoNuclides;
+                m_anNoNuclides[i] = nNoNuclides;
             }
         }
 

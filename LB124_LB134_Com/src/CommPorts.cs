@@ -306,7 +306,7 @@ namespace LB124_LB134_Com
             if (serialPortInstrument.IsOpen)
             {
                 // Create protocol
-                string sTemp = Utilities.createSendString(p_sData);
+                string sSendString = Utilities.createSendString(p_sData);
 
                 // Set Flag before sending first byte!! An answer that came too late for the last
                 // wait is dropped, so the next wait collects only the answer to this command.
@@ -320,11 +320,11 @@ namespace LB124_LB134_Com
                 Thread.Sleep(30); 
 
                 // perform transfer
-                serialPortInstrument.Write(sTemp);
+                serialPortInstrument.Write(sSendString);
 
-                Console.Write(sTemp + "\n");
+                Console.Write(sSendString + "\n");
 
-                WriteMailslot(hMailslotInst, "-> " + sTemp + "\n");
+                WriteMailslot(hMailslotInst, "-> " + sSendString + "\n");
             }
         }
 
@@ -423,8 +423,7 @@ namespace LB124_LB134_Com
                 Console.WriteLine(ex.Message);
             }
 
-            string s = sAnswer;
-            string[] words = s.Split(chDelimiterChars);
+            string[] words = sAnswer.Split(chDelimiterChars);
             Console.WriteLine(sAnswer);
 
             // Only the text from the first '*' onward goes to the monitor. An answer without '*'
@@ -480,14 +479,11 @@ namespace LB124_LB134_Com
         {
             try
             {
-                string sTemp = p_szAnswer;
-                string[] words = sTemp.Split('*');
+                string[] words = p_szAnswer.Split('*');
                 // The parameters are everything after the first 16 characters that follow the
                 // first '*'. Any failure, including an answer with no '*', is rethrown as
                 // str_comm_wrong_para.
-                sTemp = words[1].Substring(16);
-
-                return sTemp;
+                return words[1].Substring(16);
             }
             catch (Exception ex)
             {

@@ -129,11 +129,11 @@ namespace LB124_LB134_Com
         {
             get 
             {  
-                return this.m_DeadTimeBeta; 
+                return this.m_dDeadTimeBeta; 
             }
             set
             { 
-                this.m_DeadTimeBeta = value;
+                this.m_dDeadTimeBeta = value;
             }
         }
 
@@ -141,11 +141,11 @@ namespace LB124_LB134_Com
         {
             get 
             {
-                return this.m_DeadTimeAlpha;
+                return this.m_dDeadTimeAlpha;
             }
             set
             {
-                this.m_DeadTimeAlpha = value;
+                this.m_dDeadTimeAlpha = value;
             }
         }
 
@@ -805,8 +805,8 @@ namespace LB124_LB134_Com
         /// changing one does not move the others.
         /// </summary>
         private double m_dAccuracy = 3.0;
-        private double m_DeadTimeAlpha;
-        private double m_DeadTimeBeta;
+        private double m_dDeadTimeAlpha;
+        private double m_dDeadTimeBeta;
         private double m_dBkgAlpha;
         private double m_dBkgBeta;
         private double m_dFailureThresholdBeta = 5.0;

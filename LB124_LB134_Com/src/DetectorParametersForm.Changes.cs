@@ -3,16 +3,7 @@ using System;
 
 #region Using
 
-using System.Runtime;
-using System.Runtime.CompilerServices;
-using System.Runtime.Versioning;
 using System.Windows.Forms;
-
-using System.Security.Cryptography;
-using System.Xml.XPath;
-
-using Microsoft;
-using Microsoft.Win32.SafeHandles;
 
 using MetroFramework.Forms;
 

@@ -3,7 +3,6 @@ using System;
 using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
-using LB124_LB134_Com;
 #endregion
 
 namespace LB124_LB134_Com

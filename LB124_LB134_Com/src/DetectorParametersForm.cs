@@ -326,25 +326,25 @@ namespace LB124_LB134_Com
 
             for (int i = 0; i < m_oInstPara.NoUsedDetectors; i++)
             {
-                string strD = m_oInstPara.getDetectorName(i);
+                string szDetectorName = m_oInstPara.getDetectorName(i);
 
                 // An empty name ends the list early, so the tree can hold fewer nodes than
                 // NoUsedDetectors.
-                if (strD == string.Empty)
+                if (szDetectorName == string.Empty)
                     break;
 
                 // From index 10 on, an "LB6411" entry gets a "-1" suffix so it shows as a separate
                 // node from the earlier LB6411; the suffixed text is also what gets compared
                 // below.
-                if (strD == "LB6411" && i > 9)
+                if (szDetectorName == "LB6411" && i > 9)
                 {
-                    strD = strD + "-1";
+                    szDetectorName = szDetectorName + "-1";
                 }
 
-                treeView_detector_parameters.Nodes[0].Nodes.Add(strD);
+                treeView_detector_parameters.Nodes[0].Nodes.Add(szDetectorName);
                 // Nothing after the detector named by detector_name_lb201 is listed; that node is
                 // the last one added.
-                if (strD == settings.detector_name_lb201)
+                if (szDetectorName == settings.detector_name_lb201)
                     break;
             }
 

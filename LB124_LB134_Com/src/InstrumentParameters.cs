@@ -2679,8 +2679,7 @@ namespace LB124_LB134_Com
             {
                 // The mask is joined with ':' in the same order the loaders split it. For example
                 // "1:0:1:1:0:1:1:0:1:1:0:1" has twelve parts at positions 0 to 11.
-                int nTemp = m_oDetectorsArray[p_nIndex].BackgroundMenu;
-                String szTemp = nTemp.ToString();
+                String szTemp = m_oDetectorsArray[p_nIndex].BackgroundMenu.ToString();
                 szTemp += ':';
                 szTemp += m_oDetectorsArray[p_nIndex].MeasModeMenu.ToString();
                 szTemp += ':';

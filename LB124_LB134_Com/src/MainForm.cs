@@ -436,9 +436,9 @@ namespace LB124_LB134_Com
                 metroTextBox_comment.Text, oDetector.DetectorHasTwoChannels);
 
             // System test: the test nuclide's channel follows its radiation mode (0 alpha).
-            int nTest = oDetector.SystemTestSelectedNuclide;
-            int nChannel = bAlpha && oDetector.NuclidesArray[nTest].SelectedRadiationMode == 0 ? 1 : 2;
-            double dWithoutCorr = activity(oDetector, nTest, adGross[nChannel], adBkg[nChannel]);
+            int nTestNuclide = oDetector.SystemTestSelectedNuclide;
+            int nChannel = bAlpha && oDetector.NuclidesArray[nTestNuclide].SelectedRadiationMode == 0 ? 1 : 2;
+            double dWithoutCorr = activity(oDetector, nTestNuclide, adGross[nChannel], adBkg[nChannel]);
             double dCorr = dWithoutCorr;
             if (TestSourceCopy.Rows.Count > 0 && (bool)TestSourceCopy.Rows[0]["half_life_activated"])
             {

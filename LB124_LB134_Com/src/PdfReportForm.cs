@@ -344,11 +344,10 @@ namespace LB124_LB134_Com
             // table_instrument holds exactly one row, added in the constructor. Each report
             // overwrites row 0 instead of adding rows.
             table_instrument.Rows[0]["detector"] = m_oMainForm.metroLabel_detector.Text;
-            string t = m_oMainForm.Text;
             // The instrument serial is the main window title after its first ':'. Without a ':',
             // IndexOf returns -1, the start index becomes 0, and the whole title is used. "Name:
             // 12345" gives " 12345" with the leading space kept.
-            table_instrument.Rows[0]["ser_no_inst"] = t.Substring(m_oMainForm.Text.IndexOf(':') + 1);
+            table_instrument.Rows[0]["ser_no_inst"] = m_oMainForm.Text.Substring(m_oMainForm.Text.IndexOf(':') + 1);
             table_instrument.Rows[0]["ser_no_detector"] = m_oMainForm.metroLabel_detector_ser_no_show.Text;
 
             for (int i = 0; i < fields.Length; i++)
@@ -557,8 +556,7 @@ namespace LB124_LB134_Com
                                                 Properties.Resources.str_rpt_ser_no_inst};
 
             table_instrument.Rows[0]["detector"] = m_oMainForm.metroLabel_detector.Text;
-            string t = m_oMainForm.Text;
-            table_instrument.Rows[0]["ser_no_inst"] = t.Substring(m_oMainForm.Text.IndexOf(':') + 1);
+            table_instrument.Rows[0]["ser_no_inst"] = m_oMainForm.Text.Substring(m_oMainForm.Text.IndexOf(':') + 1);
             table_instrument.Rows[0]["ser_no_detector"] = m_oMainForm.metroLabel_detector_ser_no_show.Text;
 
             for (int i = 0; i < fields.Length; i++)
@@ -771,7 +769,7 @@ namespace LB124_LB134_Com
             ///////////////////////////////////////////////////////////////////
             //sample (0,1,...m_nCycles)
             ///////////////////////////////////////////////////////////////////
-            string title_df1 = Properties.Resources.str_rpt_fill_level_percent;
+            string title_fill_level = Properties.Resources.str_rpt_fill_level_percent;
 
             // Takes table columns 2 to Count - 3, which is Count - 4 fields. The five headers line
             // up with the cells only when Table_sample has nine columns, so that columns 2 to 6
@@ -780,7 +778,7 @@ namespace LB124_LB134_Com
             fields_header = new string[] {  Properties.Resources.str_rpt_gamma1_nuclide,
                                             Properties.Resources.str_rpt_gamma2_nuclide,
                                            Properties.Resources.str_rpt_weight,
-                                           title_df1,
+                                           title_fill_level,
                                            Properties.Resources.str_rpt_spillover};
 
             for (int i = 2; i < m_oMainForm.Table_sample.Columns.Count - 2; i++)
@@ -1088,8 +1086,8 @@ namespace LB124_LB134_Com
             // Height comes from wrapping the text at the rectangle's width. A paragraph that would
             // end below the content area moves to a new page. A paragraph taller than a whole page
             // still runs past the bottom.
-            var sz = c1PdfDocument_report.MeasureString(text, font, rc.Width);
-            rc.Height = sz.Height;
+            var size = c1PdfDocument_report.MeasureString(text, font, rc.Width);
+            rc.Height = size.Height;
 
             if (rc.Bottom > rcPage.Bottom)
             {
@@ -1274,8 +1272,8 @@ namespace LB124_LB134_Com
             //calculate height with current height so it fits all the text in all cells
             foreach (string header in fields)
             {
-                var sz = c1PdfDocument_report.MeasureString(header, font, rcw.Width);
-                var nHeight = sz.Height;
+                var size = c1PdfDocument_report.MeasureString(header, font, rcw.Width);
+                var nHeight = size.Height;
                 rcw.Height = Math.Max(rcw.Height, nHeight);
             }
 
@@ -1372,8 +1370,8 @@ namespace LB124_LB134_Com
                 {
                 // DataRow ToString gives text in the current culture, so it is parsed with it and
                 // formatted with the UI culture.
-                double val2 = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentCulture);
-                szValue = val2.ToString(p_szFormat, Thread.CurrentThread.CurrentUICulture);
+                double dValue = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentCulture);
+                szValue = dValue.ToString(p_szFormat, Thread.CurrentThread.CurrentUICulture);
                 }                
 
                 }
@@ -1382,8 +1380,8 @@ namespace LB124_LB134_Com
                     Console.WriteLine(ex.Message);
                 }
 
-                var sz = c1PdfDocument_report.MeasureString(szValue, font, rcw.Width);
-                var nHeight = sz.Height;
+                var size = c1PdfDocument_report.MeasureString(szValue, font, rcw.Width);
+                var nHeight = size.Height;
                 rcw.Height = Math.Max(rcw.Height, nHeight);
             }
 
@@ -1474,8 +1472,8 @@ namespace LB124_LB134_Com
                     // different text from what is drawn.
                     if (szFormatBackup != "testsourcepart2" || count != 1)
                         {
-                            double val2 = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentCulture);
-                    szValue = val2.ToString(p_szFormat, Thread.CurrentThread.CurrentUICulture);
+                            double dValue = Convert.ToDouble(szValue, Thread.CurrentThread.CurrentCulture);
+                    szValue = dValue.ToString(p_szFormat, Thread.CurrentThread.CurrentUICulture);
                     }
                 }
                 catch (Exception ex)

@@ -3,7 +3,6 @@ using System.Xml.Serialization;
 using System.IO;
 using System.Windows.Forms;
 using System.Runtime.Serialization;
-using LB124_LB134_Com;
 
 namespace LB124_LB134_Com
 {

@@ -66,8 +66,8 @@ namespace LB124_LB134_Com
             // The ini path must be switched to the test-sources file before any GetIniValue call,
             // otherwise the reads below go to whatever file was set last.
             iniFile.SetTestSourcesIniPath();
-            string[] sDummy = iniFile.GetIniValue("half_life", "units_half_life", string.Empty).Split(";".ToCharArray());
-            metroComboBox_test_sources_half_life_unit.Items.AddRange(sDummy);
+            string[] sHalfLifeUnits = iniFile.GetIniValue("half_life", "units_half_life", string.Empty).Split(";".ToCharArray());
+            metroComboBox_test_sources_half_life_unit.Items.AddRange(sHalfLifeUnits);
             // Assumes the units entry yields at least one item. Split always returns at least one
             // element, so an empty value still gives a single empty item and index 0 is valid.
             metroComboBox_test_sources_half_life_unit.SelectedIndex = 0;
@@ -154,24 +154,24 @@ namespace LB124_LB134_Com
         {
             if (listView_test_source_nuclides.SelectedIndices.Count > 0)
             {
-                int nDummy = listView_test_source_nuclides.SelectedIndices[0];
-                if (nDummy >= 0)
+                int nSelectedIndex = listView_test_source_nuclides.SelectedIndices[0];
+                if (nSelectedIndex >= 0)
                 {
                     // Half-life strings are stored with an en-GB culture ('.' decimal point) and
                     // must be parsed with the same culture, or a machine using a comma decimal
                     // separator would misread them.
-                    decimal dDummy = decimal.Parse((string)m_alHalfLife[nDummy],
+                    decimal dHalfLife = decimal.Parse((string)m_alHalfLife[nSelectedIndex],
                         new CultureInfo("en-GB"));
 
-                    textBox_test_source_nuclides_nuclide.Text = listView_test_source_nuclides.Items[nDummy].Text;
+                    textBox_test_source_nuclides_nuclide.Text = listView_test_source_nuclides.Items[nSelectedIndex].Text;
                     // Display precision is chosen by magnitude: below 10 shows 8 places, below
                     // 1000 shows 4, otherwise whole numbers. For example, 0.5 shows as 0.50000000
                     // and 30.17 as 30.1700.
-                    if (dDummy < 10)
+                    if (dHalfLife < 10)
                     {
                         numericUpDown_test_source_nuclides_half_life.DecimalPlaces = 8;
                     }
-                    else if (dDummy < 1000)
+                    else if (dHalfLife < 1000)
                     {
                         numericUpDown_test_source_nuclides_half_life.DecimalPlaces = 4;
                     }
@@ -179,7 +179,7 @@ namespace LB124_LB134_Com
                     {
                         numericUpDown_test_source_nuclides_half_life.DecimalPlaces = 0;
                     }
-                    numericUpDown_test_source_nuclides_half_life.Value = dDummy;
+                    numericUpDown_test_source_nuclides_half_life.Value = dHalfLife;
 
                     string[] sRadiationModesArray = m_szRadiationModeList.Split(";".ToCharArray());
                     try
@@ -187,7 +187,7 @@ namespace LB124_LB134_Com
                         // Indexes the freshly split raw string rather than m_alRadiationModes. For
                         // the placeholder row the raw element is empty, so the parse throws and
                         // index 0 is used. An out-of-range or non-numeric value also lands on 0.
-                        metroComboBox_test_source_radiation_mode.SelectedIndex = int.Parse(sRadiationModesArray[nDummy],
+                        metroComboBox_test_source_radiation_mode.SelectedIndex = int.Parse(sRadiationModesArray[nSelectedIndex],
                         new CultureInfo("en-GB"));
                     }
                     catch (Exception)
@@ -198,7 +198,7 @@ namespace LB124_LB134_Com
                     string[] sHalfLifeUnitsArray = m_szHalfLifeUnitsList.Split(";".ToCharArray());
                     try
                     {
-                        metroComboBox_test_sources_half_life_unit.SelectedIndex = int.Parse(sHalfLifeUnitsArray[nDummy],
+                        metroComboBox_test_sources_half_life_unit.SelectedIndex = int.Parse(sHalfLifeUnitsArray[nSelectedIndex],
                         new CultureInfo("en-GB"));
                     }
                     catch (Exception)
@@ -213,31 +213,31 @@ namespace LB124_LB134_Com
         {
             if (listView_test_source_nuclides.SelectedIndices.Count > 0)
             {
-                int nDummy = listView_test_source_nuclides.SelectedIndices[0];
+                int nSelectedIndex = listView_test_source_nuclides.SelectedIndices[0];
                 // The placeholder "new" row (the last one) is not deleted.
-                if (nDummy >= 0 && nDummy < listView_test_source_nuclides.Items.Count - 1)
+                if (nSelectedIndex >= 0 && nSelectedIndex < listView_test_source_nuclides.Items.Count - 1)
                 {
                     // Removes the same index from the view and from all five lists so they stay
                     // aligned; saveNuclideList then writes everything except the placeholder.
-                    listView_test_source_nuclides.Items.RemoveAt(nDummy);
-                    m_alNuclides.RemoveAt(nDummy);
-                    m_alRadiationModes.RemoveAt(nDummy);
-                    m_alHalfLife.RemoveAt(nDummy);
-                    m_alCalFactors.RemoveAt(nDummy);
-                    m_alHalfLifeUnits.RemoveAt(nDummy);
+                    listView_test_source_nuclides.Items.RemoveAt(nSelectedIndex);
+                    m_alNuclides.RemoveAt(nSelectedIndex);
+                    m_alRadiationModes.RemoveAt(nSelectedIndex);
+                    m_alHalfLife.RemoveAt(nSelectedIndex);
+                    m_alCalFactors.RemoveAt(nSelectedIndex);
+                    m_alHalfLifeUnits.RemoveAt(nSelectedIndex);
                     saveNuclideList();
                     
                     // After a deletion the row above becomes selected, or row 0 if the first row
                     // was removed. The placeholder row always remains, so at least one row exists.
-                    if (nDummy == 0)
+                    if (nSelectedIndex == 0)
                     {
                         listView_test_source_nuclides.Items[0].Selected = true;
                         listView_test_source_nuclides.Items[0].Focused = true;
                     }
                     else
                     {
-                        listView_test_source_nuclides.Items[nDummy - 1].Selected = true;
-                        listView_test_source_nuclides.Items[nDummy - 1].Focused = true;
+                        listView_test_source_nuclides.Items[nSelectedIndex - 1].Selected = true;
+                        listView_test_source_nuclides.Items[nSelectedIndex - 1].Focused = true;
                     }
                 }
             }
@@ -247,11 +247,11 @@ namespace LB124_LB134_Com
         {
             if (listView_test_source_nuclides.SelectedIndices.Count > 0)
             {
-                int nDummy = listView_test_source_nuclides.SelectedIndices[0];
-                if (nDummy >= 0)
+                int nSelectedIndex = listView_test_source_nuclides.SelectedIndices[0];
+                if (nSelectedIndex >= 0)
                 {
                     //--- New Nuklide is selected
-                    if (nDummy == (listView_test_source_nuclides.Items.Count - 1))
+                    if (nSelectedIndex == (listView_test_source_nuclides.Items.Count - 1))
                     {
                         // Appending to the raw strings keeps the trailing-';' format that the
                         // reload relies on to produce the placeholder again.
@@ -270,31 +270,31 @@ namespace LB124_LB134_Com
                         iniFile.Flush();
                         // The reload with the same index selects the newly added nuclide, because
                         // it now occupies the former placeholder position.
-                        initTestSourcesNuclides(nDummy);
+                        initTestSourcesNuclides(nSelectedIndex);
                     }
                     else
                     {
-                        decimal dummy1 = decimal.Parse((string)m_alHalfLife[nDummy],
+                        decimal dHalfLife = decimal.Parse((string)m_alHalfLife[nSelectedIndex],
                             new CultureInfo("en-GB"));
-                        int dummyTime = int.Parse(m_alHalfLifeUnits[nDummy].ToString(),
+                        int nHalfLifeUnit = int.Parse(m_alHalfLifeUnits[nSelectedIndex].ToString(),
                             new CultureInfo("en-GB"));
-                        int dummyRadiation = int.Parse(m_alRadiationModes[nDummy].ToString(),
+                        int nRadiationMode = int.Parse(m_alRadiationModes[nSelectedIndex].ToString(),
                             new CultureInfo("en-GB"));
                         // Existing entries are written only when name, half-life, unit or mode
                         // actually changed. The calibration factor is not editable here and is
                         // kept as it is.
-                        if (((string)m_alNuclides[nDummy] != textBox_test_source_nuclides_nuclide.Text) ||
-                            (dummy1 != numericUpDown_test_source_nuclides_half_life.Value) ||
-                            (dummyTime != metroComboBox_test_sources_half_life_unit.SelectedIndex) ||
-                            (dummyRadiation != metroComboBox_test_source_radiation_mode.SelectedIndex))
+                        if (((string)m_alNuclides[nSelectedIndex] != textBox_test_source_nuclides_nuclide.Text) ||
+                            (dHalfLife != numericUpDown_test_source_nuclides_half_life.Value) ||
+                            (nHalfLifeUnit != metroComboBox_test_sources_half_life_unit.SelectedIndex) ||
+                            (nRadiationMode != metroComboBox_test_source_radiation_mode.SelectedIndex))
                         {
-                            m_alNuclides[nDummy] = textBox_test_source_nuclides_nuclide.Text;
-                            m_alRadiationModes[nDummy] = (metroComboBox_test_source_radiation_mode.SelectedIndex).ToString(new CultureInfo("en-GB"));
-                            m_alHalfLife[nDummy] = numericUpDown_test_source_nuclides_half_life.Value.ToString(new CultureInfo("en-GB"));
-                            m_alHalfLifeUnits[nDummy] = metroComboBox_test_sources_half_life_unit.SelectedIndex.ToString(new CultureInfo("en-GB"));
+                            m_alNuclides[nSelectedIndex] = textBox_test_source_nuclides_nuclide.Text;
+                            m_alRadiationModes[nSelectedIndex] = (metroComboBox_test_source_radiation_mode.SelectedIndex).ToString(new CultureInfo("en-GB"));
+                            m_alHalfLife[nSelectedIndex] = numericUpDown_test_source_nuclides_half_life.Value.ToString(new CultureInfo("en-GB"));
+                            m_alHalfLifeUnits[nSelectedIndex] = metroComboBox_test_sources_half_life_unit.SelectedIndex.ToString(new CultureInfo("en-GB"));
 
                             saveNuclideList();
-                            initTestSourcesNuclides(nDummy);
+                            initTestSourcesNuclides(nSelectedIndex);
                         }
                     }
                 }
@@ -314,13 +314,13 @@ namespace LB124_LB134_Com
             string sCalFactors = string.Empty;
             string sHalfLifeUnits = string.Empty;
             // les letzte Eintrag - das "neue" Nuklid wird bei IniDatei nicht mehr berücksichtigt
-            for (int nDummy = 0; nDummy < m_alNuclides.Count - 1; nDummy++)
+            for (int nIndex = 0; nIndex < m_alNuclides.Count - 1; nIndex++)
             {
-                sNuclides = sNuclides + m_alNuclides[nDummy] + ";";
-                sRadiationModes = sRadiationModes + m_alRadiationModes[nDummy] + ";";
-                sHalfLife = sHalfLife + m_alHalfLife[nDummy] + ";";
-                sHalfLifeUnits = sHalfLifeUnits + m_alHalfLifeUnits[nDummy] + ";";
-                sCalFactors = sCalFactors + m_alCalFactors[nDummy] + ";";
+                sNuclides = sNuclides + m_alNuclides[nIndex] + ";";
+                sRadiationModes = sRadiationModes + m_alRadiationModes[nIndex] + ";";
+                sHalfLife = sHalfLife + m_alHalfLife[nIndex] + ";";
+                sHalfLifeUnits = sHalfLifeUnits + m_alHalfLifeUnits[nIndex] + ";";
+                sCalFactors = sCalFactors + m_alCalFactors[nIndex] + ";";
             }
             iniFile.SetIniValue("nuclides", "nuclides", sNuclides);
             iniFile.SetIniValue("radiation_mode", "radiation", sRadiationModes);

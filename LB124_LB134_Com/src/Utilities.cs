@@ -97,21 +97,21 @@ namespace LB124_LB134_Com
                         // parameter group, and characters 10-11 select the subgroup.
                         String[] lineSplit = line.Split('*');
 
-                        string Identifer, SubIdentifer;
+                        string szIdentifier, szSubIdentifier;
 
                         // Lines that are too short or malformed throw here and are only logged, so
                         // one bad line does not stop the rest of the file from loading.
                         try
                         {
-                            Identifer = lineSplit[1].Substring(8, 2);
-                            SubIdentifer = lineSplit[1].Substring(10, 2);
+                            szIdentifier = lineSplit[1].Substring(8, 2);
+                            szSubIdentifier = lineSplit[1].Substring(10, 2);
 
-                            if (Identifer == "00")
+                            if (szIdentifier == "00")
                                 oInstParam.processSystemParameters(line);
 
-                            if (Identifer == "02")
+                            if (szIdentifier == "02")
                             {
-                                if (SubIdentifer == "39")
+                                if (szSubIdentifier == "39")
                                     oInstParam.processNuclideParameters(line);
                                 else
                                     oInstParam.processDetectorParameters(line);
