@@ -99,9 +99,9 @@ namespace LB124_LB134_Com
                     // this handler adds the tab back when another detector is selected later.
                     metroTabControl_detector_para.TabPages.Remove(metroTabPage_release_meas);
 
-                    // Averaging mode index 1 enables the accuracy field and any other index
+                    // Fixed accuracy enables the accuracy field and any other averaging mode
                     // enables the time-constant field. Their labels are renamed just below.
-                    if (metroComboBox_sample_new_averaging_mode.SelectedIndex == 1)
+                    if (metroComboBox_sample_new_averaging_mode.SelectedIndex == (int)AveragingModes.Fixed_Accuracy)
                     {
                         label_sample_accuracy.Enabled = true;
                         numericUpDown_sample_new_accuracy.Enabled = true;

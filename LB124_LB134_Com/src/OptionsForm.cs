@@ -709,7 +709,7 @@ namespace LB124_LB134_Com
         private void EnableAlphaBeta()
         {
             //  disable view measured values of Alpha respectively Beta if none is present
-            if (m_oInstPara.DetectorsArray[m_nActualDetectorIndex].DetectorMode == 1) // only Alpha
+            if (m_oInstPara.DetectorsArray[m_nActualDetectorIndex].DetectorMode == (int)MeasurementTypes.Alpha) // only Alpha
             {
                 //  column meas 2
                 metroCheckBox_options_view_col_meas_2.Checked = false;
@@ -749,7 +749,7 @@ namespace LB124_LB134_Com
                 metroCheckBox_options_view_upper_limit_conf_2.Checked = false;
             }
 
-            if (m_oInstPara.DetectorsArray[m_nActualDetectorIndex].DetectorMode == 2) // only Beta
+            if (m_oInstPara.DetectorsArray[m_nActualDetectorIndex].DetectorMode == (int)MeasurementTypes.Beta) // only Beta
             {
                 //  column meas 1
                 metroCheckBox_options_view_col_meas_1.Checked = false;
