@@ -3489,14 +3489,12 @@ namespace LB124_LB134_Com
             // exception, so callers see a single message for every malformed frame.
             try
             {
-                String szAnswer = p_szAnswer;
                 // The frame must contain at least one '*'. The code is taken from the second
                 // piece.
-                String[] parts = szAnswer.Split('*');
+                String[] parts = p_szAnswer.Split('*');
                 // It takes eight characters starting at offset 8 of that piece. A piece shorter
                 // than 16 characters throws, and that is reported as a wrong command.
-                szAnswer = parts[1].Substring(8, 8);
-                return szAnswer;                
+                return parts[1].Substring(8, 8);
             }
             catch(System.Exception e)
             {

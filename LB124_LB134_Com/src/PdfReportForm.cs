@@ -1452,8 +1452,8 @@ namespace LB124_LB134_Com
                     {
                         if (count == 0)
                         {
-                            // Must match the trim in the measuring loop, so the drawn text is the
-                            // text whose height was measured.
+                            // Must match the measuring loop, so the drawn text is the text whose
+                            // height was measured.
                             szValue = ((DateTime)dr[val]).ToShortDateString();
                         }
                         else if (count == 1)
